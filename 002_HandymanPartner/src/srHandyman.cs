@@ -1,0 +1,113 @@
+using System;
+using System.Collections;
+using briveTra;
+
+//
+// Handyman klasse
+//
+internal class srHandyman {
+
+  //
+  // Datastruktur
+  //
+  public bool IsExporting;
+  Queue    ExportQueue;
+
+  // Søkemotor
+  briveTra.XML ehmXML;
+  briveTra.Report ehmReport;
+
+  // Klient-ID
+  string KlientId;
+
+  //
+  // Konstruktør
+  //
+  public srHandyman () 
+  {
+    // Each srHandyman has its own queue, separate from the one in srMelrefen.
+    ExportQueue = new Queue();
+    IsExporting = false;
+  }
+  //
+  // Hent xml type
+  //
+  public string GetXmlTypeString(XmlDataType Type) 
+  {
+      string ret;
+
+      // A type without a case here gives "Unknown". SalaryCode maps to "SalaryCodeList"; the rest
+      // keep their own name.
+      ret ="Unknown";
+
+      switch (Type) 
+	  {
+          case XmlDataType.SalaryCode:
+              ret="SalaryCodeList";
+              break;
+          case XmlDataType.EmployeeList:
+              ret="EmployeeList";
+              break;
+          case XmlDataType.CustomerList:
+              ret="CustomerList";
+              break;
+          case XmlDataType.WholesalerList:
+              ret="WholesalerList";
+              break;
+          case XmlDataType.StoreList:
+              ret="StoreList";
+              break;
+          case XmlDataType.StoreMovementList:
+              ret="StoreMovementList";
+              break;
+          case XmlDataType.PackageList:
+              ret="PackageList";
+              break;
+          case XmlDataType.OrderList:
+              ret="OrderList";
+              break;
+          case XmlDataType.Settings:
+              ret="Settings";
+              break;
+          case XmlDataType.PurchaseOrderList:
+              ret="PurchaseOrderList";
+              break;
+          case XmlDataType.DepartmentList:
+              ret="DepartmentList";
+              break;
+          case XmlDataType.GroupList:
+              ret="GroupList";
+              break;
+          case XmlDataType.DictionaryList:
+              ret="DictionaryList";
+              break;
+          case XmlDataType.ChecklistList:
+              ret="ChecklistList";
+              break;
+          case XmlDataType.CategoryList:
+              ret="CategoryList";
+              break;
+      }
+      return ret;
+  }
+
+  //
+  // Legg object til eksportkøen
+  //
+  public void AddToExportQueue(srSyncObject obj) 
+  {
+    ExportQueue.Enqueue( (object) obj );
+  }
+
+  //
+  // Skriv data til handyman
+  //
+  public void Close () 
+  {
+    // Close can be called when ehmXML was never set; Clean runs only on an existing object.
+    if (ehmXML != null) 
+    {
+      ehmXML.Clean();
+    }
+  }
+}

@@ -1,0 +1,52 @@
+using System.Collections;
+using System.Xml;
+
+class srKundeListe:srSyncObject
+    {
+    ArrayList Kunder;
+
+    /// <summary>
+    /// Writes one Customer per non-null entry; a null list gives an empty CustomerList.
+    /// </summary>
+    XmlElement SkrivTilXml(XmlDocument doc)
+    {
+        XmlElement srRoot = null;
+        srKunde kunde;
+        IEnumerator ie;
+        XmlElement KundeNode;
+
+        ie = null;
+        kunde = null;
+        KundeNode = null;
+
+        srRoot = doc.CreateElement("CustomerList");
+
+        // Entries are cast to srKunde, so any other type in the list throws.
+        if (Kunder != null)
+                {
+                    ie = Kunder.GetEnumerator();
+
+                    while (ie.MoveNext())
+                    {
+                        kunde = (srKunde)ie.Current;
+                        if (kunde != null)
+                        {
+                            KundeNode = kunde.SkrivTilXml(doc);
+                            srRoot.AppendChild(KundeNode);
+                        }
+                    }
+                }
+
+        return srRoot;
+    }
+
+    /// <summary>
+    /// Always reports 0 without saving anything.
+    /// </summary>
+    public override short LagreIMelrefen()
+        {
+        short retval = 0;
+	return retval;
+	}
+
+    }

@@ -1,0 +1,49 @@
+using System;
+using System.Collections;
+using System.Xml;
+using Interop.briveTra;
+using MelrefenWS.Domain;
+
+class srMedarbeiderListe:srSyncObject {
+
+	private ArrayList Medarbeidere;
+
+	private XmlElement SkrivTilXml(XmlDocument doc)
+	{
+		srMedarbeider medarbeider = null;
+		IEnumerator myEnumerator = null;
+		XmlElement ansatteElem = null;
+		XmlElement subelem = null;
+
+		myEnumerator = null;
+		medarbeider = null;
+		subelem = null;
+
+		ansatteElem = doc.CreateElement("EmployeeList");
+
+		if (Medarbeidere != null)
+		{
+			myEnumerator = Medarbeidere.GetEnumerator();
+			while (myEnumerator.MoveNext())
+			{
+				medarbeider = (srMedarbeider)myEnumerator.Current;
+				if (medarbeider != null)
+				{
+					subelem = medarbeider.SkrivTilXml(doc);
+					ansatteElem.AppendChild(subelem);
+				}
+			}
+		}
+		return ansatteElem;
+	}
+
+    /// <summary>
+    /// This list is export only; always returns 0.
+    /// </summary>
+    public override Int16 LagreIMelrefen()
+    {
+        Int16 retVal = 0;
+        return retVal;
+    }
+
+};

@@ -1,0 +1,36 @@
+using System;
+using System.Xml;
+
+class srTimeKategori
+{
+	// Timekategori eller tillegg
+	private String TimeNr;
+	private String Beskriv;
+	private int EnhKode;
+	private double Pris;
+	private double MvaSats;
+	private bool Tillegg;
+
+	public XmlElement SkrivTilXml(XmlDocument doc)
+	{
+		XmlElement TimeKElem = null;
+		String strLocal;
+
+		TimeKElem = doc.CreateElement("SalaryCodeItem");
+		Module1.Xml_AddString(doc, TimeKElem, "SalaryCode", TimeNr);
+		Module1.Xml_AddString(doc, TimeKElem, "Description", Beskriv);
+		Module1.Xml_AddLong(doc, TimeKElem, "Unit", EnhKode);
+		// SumOnTimesheet is the inverse of Tillegg: "0" for an allowance, "1" for an hour
+		// category.
+		if (Tillegg)
+			strLocal = "0";
+		else
+			strLocal = "1";
+		Module1.Xml_AddString(doc, TimeKElem, "SumOnTimesheet", strLocal);
+        Module1.Xml_AddString(doc, TimeKElem, "InfoMandatory", "0");
+        Module1.Xml_AddDouble(doc, TimeKElem, "Price", Pris);
+		Module1.Xml_AddDouble(doc, TimeKElem, "VATRate", MvaSats);
+
+		return TimeKElem;
+	}
+};

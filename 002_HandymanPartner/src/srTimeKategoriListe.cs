@@ -1,0 +1,49 @@
+using System;
+using System.Collections;
+using System.Xml;
+using Interop.briveTra;
+using MelrefenWS.Domain;
+
+class srTimeKategoriListe : srSyncObject
+{
+
+	private ArrayList TimeKategorier;
+
+	private XmlElement SkrivTilXml(XmlDocument doc)
+	{
+		srTimeKategori TKategori;
+		IEnumerator myEnumerator = null;
+		XmlElement TimeKatElem = null;
+		XmlElement subelem = null;
+
+		myEnumerator = null;
+		TKategori = null;
+		subelem = null;
+
+		TimeKatElem = doc.CreateElement("SalaryCodeItemList");
+
+		if (TimeKategorier != null)
+		{
+			myEnumerator = TimeKategorier.GetEnumerator();
+			while (myEnumerator.MoveNext())
+			{
+				TKategori = (srTimeKategori)myEnumerator.Current;
+				if (TKategori != null)
+				{
+					subelem = TKategori.SkrivTilXml(doc);
+					TimeKatElem.AppendChild(subelem);
+				}
+			}
+		}
+		return TimeKatElem;
+	}
+
+    /// <summary>
+    /// This list is export only; always returns 0.
+    /// </summary>
+    public override Int16 LagreIMelrefen()
+    {
+        Int16 retVal =  0;
+        return retVal;
+    }
+};
