@@ -129,11 +129,11 @@ namespace briveTra
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_MailFromAddress();
         /// <summary>
-        /// Every parameter is optional and by ref; omitted ones default to order id 0, ORDERREPORT
+        /// Every parameter is optional and by ref; omitted ones default to order id 0, the default enReportType
         /// and department 0, while the connection defaults to a dispatch constant rather than null.
         /// </summary>
         [DispId(0x6003009c), MethodImpl(MethodImplOptions.InternalCall)]
-        void GetReportSettings([In, Out, Optional, DefaultParameterValue(0)] ref int lOrderId, [In, Out, Optional, DefaultParameterValue(enReportType.ORDERREPORT)] ref enReportType enType, [In, Out, Optional, MarshalAs(UnmanagedType.Interface), IDispatchConstant] ref clsADO aoConn, [In, Out, Optional, DefaultParameterValue(0)] ref int lFR_Avdeling);
+        void GetReportSettings([In, Out, Optional, DefaultParameterValue(0)] ref int lOrderId, [In, Out, Optional, DefaultParameterValue(default(enReportType))] ref enReportType enType, [In, Out, Optional, MarshalAs(UnmanagedType.Interface), IDispatchConstant] ref clsADO aoConn, [In, Out, Optional, DefaultParameterValue(0)] ref int lFR_Avdeling);
         /// <summary>
         /// Pairs with WindowsDefaultPrinter; call after printing if that property was changed so
         /// the system default printer is put back.

@@ -19,10 +19,10 @@ namespace briveTra
         /// Every parameter in this class is declared [In, Out] ref, so the component may write back
         /// into the caller's variable. Pass a local copy of any value that must stay unchanged
         /// after the call. Optional and DefaultParameterValue let C# callers omit trailing
-        /// arguments, which then go across as enReportType.enNoReport, 0 and 0.
+        /// arguments, which then go across as the default enReportType, 0 and 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809887)]
-        public virtual extern void GetReportSettings([In, Out, Optional, DefaultParameterValue(enReportType.enNoReport)] ref enReportType enType, [In, Out, Optional, DefaultParameterValue(0)] ref int lOrderId, [In, Out, Optional, DefaultParameterValue(0)] ref int lFR_Avdeling);
+        public virtual extern void GetReportSettings([In, Out, Optional, DefaultParameterValue(default(enReportType))] ref enReportType enType, [In, Out, Optional, DefaultParameterValue(0)] ref int lOrderId, [In, Out, Optional, DefaultParameterValue(0)] ref int lFR_Avdeling);
         /// <summary>
         /// A property's setter and getter share one DispId, here 1745027612, and each DispId must
         /// match the component's type library. If the pair gets different ids, or an id is edited,

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Data.Odbc;
 using System.IO;
 using System.Xml;
-using static Globals;
+using static GlobalFunctions;
 
 // Struktur for lagerliste
 internal class srLagerListe: srSyncObject {
@@ -129,6 +129,39 @@ internal class srLagerListe: srSyncObject {
           Xml_AddString(doc, Xml, "Deleted", "0");
 
           return Xml;
+      }
+
+      //
+      // Les lagerbevegelsen fra elementet som SkrivTilXml skriver
+      //
+      public void LesFraXml(XmlElement Elem)
+      {
+          XmlNode Node = Elem.FirstChild;
+
+          while (Node != null)
+          {
+              if (Node.Name == "StoreNo")
+                  LagerKode = Xml_LesString(Node);
+              else if (Node.Name == "ItemNo")
+                  LagerVare.VareNr = Xml_LesString(Node);
+              else if (Node.Name == "Description")
+                  LagerVare.Beskrivelse = Xml_LesString(Node);
+              else if (Node.Name == "Unit")
+                  LagerVare.Enhet = Xml_LesString(Node);
+              else if (Node.Name == "Price")
+                  LagerVare.Pris = Xml_LesDouble(Node);
+              else if (Node.Name == "VATRate")
+                  LagerVare.MvaSats = Xml_LesDouble(Node);
+              else if (Node.Name == "OrderUnit")
+                  LagerVare.BestEnhet = Xml_LesDouble(Node);
+              else if (Node.Name == "Quantity")
+                  Bevegelse = Xml_LesDouble(Node);
+              else if (Node.Name == "StoreMinimum")
+                  LagerVare.MinBeholdning = Xml_LesLong(Node);
+              else if (Node.Name == "StoreMaximum")
+                  LagerVare.MaxBeholdning = Xml_LesLong(Node);
+              Node = Node.NextSibling;
+          }
       }
     }
 

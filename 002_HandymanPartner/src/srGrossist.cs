@@ -30,11 +30,11 @@ class srGrossist
 
 		RodElem = doc.CreateElement("Wholesaler");
 
-		Module1.Xml_AddLong(doc, RodElem, "WholesalerNo", LeverNr);
-		Module1.Xml_AddString(doc, RodElem, "WholesalerName", Navn);
+		GlobalFunctions.Xml_AddLong(doc, RodElem, "WholesalerNo", LeverNr);
+		GlobalFunctions.Xml_AddString(doc, RodElem, "WholesalerName", Navn);
 		// Email is only written when non-empty; name and number are always written.
 		if (EPost != null && EPost.Length > 0)
-			Module1.Xml_AddString(doc, RodElem, "Email", EPost);
+			GlobalFunctions.Xml_AddString(doc, RodElem, "Email", EPost);
 
 		varelisteElem = doc.CreateElement("ItemList");
 		RodElem.AppendChild(varelisteElem);

@@ -22,18 +22,18 @@ class srGrossistVare
 
 		GVareElem = doc.CreateElement("Item");
 
-		Module1.Xml_AddString(doc, GVareElem, "ItemNo", VareNr);
+		GlobalFunctions.Xml_AddString(doc, GVareElem, "ItemNo", VareNr);
 		// Only the description is cleaned of control characters 28 to 30.
-		Module1.Xml_AddString(doc, GVareElem, "Description", StringSanitize(Beskriv));
-		Module1.Xml_AddString(doc, GVareElem, "Unit", Enhet);
-		Module1.Xml_AddDouble(doc, GVareElem, "Price", Pris);
-		Module1.Xml_AddDouble(doc, GVareElem, "VATRate", MvaSats);
-		Module1.Xml_AddDouble(doc, GVareElem, "OrderUnit", BestAnt);
+		GlobalFunctions.Xml_AddString(doc, GVareElem, "Description", StringSanitize(Beskriv));
+		GlobalFunctions.Xml_AddString(doc, GVareElem, "Unit", Enhet);
+		GlobalFunctions.Xml_AddDouble(doc, GVareElem, "Price", Pris);
+		GlobalFunctions.Xml_AddDouble(doc, GVareElem, "VATRate", MvaSats);
+		GlobalFunctions.Xml_AddDouble(doc, GVareElem, "OrderUnit", BestAnt);
 		if (Slettet)
 			strLocal = "1";
 		else
 			strLocal = "0";
-		Module1.Xml_AddString(doc, GVareElem, "Deleted", strLocal);
+		GlobalFunctions.Xml_AddString(doc, GVareElem, "Deleted", strLocal);
 
 		return GVareElem;
 	}

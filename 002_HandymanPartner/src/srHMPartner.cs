@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
-using static Globals;
+using Microsoft.Win32;
+using HandymanPartner;
+using static GlobalFunctions;
 
 //
 // HMPartner sync engine som kommuniserer med Handyman.dll og Melrefen.dll
@@ -13,6 +16,102 @@ internal class srHMPartner {
   NotifyIcon notifyIcon;
 
   public string HomeDir;
+
+  // Programmets deler, som de andre klassene når gjennom disse
+  public static srHMPartner HMPartner;
+  public static srKonfigData KonfigData;
+  public static srLogg Logg;
+  public static srSystemStatus SystemStatus;
+  internal srSyncEngine SyncEngine;
+
+  //
+  // Start programmet i tray
+  //
+  [STAThread]
+  static void Main()
+  {
+    HMPartner = new srHMPartner();
+    HMPartner.HomeDir = Path.GetDirectoryName(Application.ExecutablePath);
+    HMPartner.Start();
+    Application.Run();
+  }
+
+  //
+  // Les innstillingene, åpne loggen, lag trayikonet og start synkroniseringen
+  //
+  public void Start()
+  {
+    HMPartner = this;
+    KonfigData = LesKonfigData();
+    SystemStatus = new srSystemStatus();
+    Logg = new srLogg();
+    Logg.SettLogLevel(KonfigData.LoggLevel, KonfigData.HMXmlData, KonfigData.CXmlData);
+    Logg.Open();
+    Logg.Log(LogEntryType.Info, "HandymanPartner startet");
+
+    TrayMenuSetup();
+
+    SyncEngine = new srSyncEngine(KonfigData.SleepInt);
+    SyncEngine.Start();
+  }
+
+  //
+  // Innstillingene fra registeret; en verdi som mangler beholder standardverdien
+  //
+  static srKonfigData LesKonfigData()
+  {
+    srKonfigData Konfig = new srKonfigData();
+    RegistryKey Key = Registry.CurrentUser.OpenSubKey("Software\\HandymanPartner");
+
+    if (Key != null)
+    {
+      Konfig.MelrefenPath = (string)Key.GetValue("MelrefenPath", Konfig.MelrefenPath);
+      Konfig.HMClientID = (string)Key.GetValue("HMClientID", Konfig.HMClientID);
+      Konfig.LoggLevel = (int)Key.GetValue("LoggLevel", Konfig.LoggLevel);
+      Konfig.HMXmlData = (int)Key.GetValue("HMXmlData", Konfig.HMXmlData);
+      Konfig.CXmlData = (int)Key.GetValue("CXmlData", Konfig.CXmlData);
+      Konfig.SleepInt = (int)Key.GetValue("SleepInt", Konfig.SleepInt);
+      Konfig.JobbOrdreStart = (int)Key.GetValue("JobbOrdreStart", Konfig.JobbOrdreStart);
+      Key.Close();
+    }
+    return Konfig;
+  }
+
+  //
+  // Ett synkroniseringspass, kalles fra synkroniseringstråden
+  //
+  public void Synkroniser()
+  {
+  }
+
+  //
+  // Menyen bygges hver gang den åpnes
+  //
+  private void TrayMenu_Popup(object sender, EventArgs e)
+  {
+    ContextMenu TrayMenu = (ContextMenu)sender;
+
+    TrayMenu.MenuItems.Clear();
+    TrayMenu.MenuItems.Add(new MenuItem("Status", new EventHandler(Status_Click)));
+    TrayMenu.MenuItems.Add(new MenuItem("Avslutt", new EventHandler(Avslutt_Click)));
+  }
+
+  private void Status_Click(object sender, EventArgs e)
+  {
+    SystemStatus.ShowStatus();
+  }
+
+  //
+  // Stopp synkroniseringen, lukk loggen og avslutt
+  //
+  private void Avslutt_Click(object sender, EventArgs e)
+  {
+    SyncEngine.Stop();
+    Logg.Log(LogEntryType.Info, "HandymanPartner avsluttet");
+    Logg.Close();
+    notifyIcon.Visible = false;
+    Application.Exit();
+  }
 
   //
   // Trayikon menyen

@@ -111,3 +111,25 @@ internal class srHandyman {
     }
   }
 }
+
+//
+// Xml listene som utveksles med Handyman
+//
+internal enum XmlDataType
+{
+    SalaryCode,
+    EmployeeList,
+    CustomerList,
+    WholesalerList,
+    StoreList,
+    StoreMovementList,
+    PackageList,
+    OrderList,
+    Settings,
+    PurchaseOrderList,
+    DepartmentList,
+    GroupList,
+    DictionaryList,
+    ChecklistList,
+    CategoryList
+}

@@ -20,17 +20,17 @@ class srLagerVare
 
 		LageravarerElem = doc.CreateElement("StoreItem");
 
-		Module1.Xml_AddString(doc, LageravarerElem, "ItemNo", VareNr);
-		Module1.Xml_AddString(doc, LageravarerElem, "Description", Beskrivelse);
-		Module1.Xml_AddString(doc, LageravarerElem, "Unit", Enhet);
-		Module1.Xml_AddDouble(doc, LageravarerElem, "Price", Pris);
-		Module1.Xml_AddDouble(doc, LageravarerElem, "VATRate", MvaSats);
-		Module1.Xml_AddDouble(doc, LageravarerElem, "OrderUnit", BestEnhet);
-		Module1.Xml_AddDouble(doc, LageravarerElem, "Quantity", Beholdning);
-		Module1.Xml_AddLong(doc, LageravarerElem, "StoreMinimum", MinBeholdning);
-		Module1.Xml_AddLong(doc, LageravarerElem, "StoreMaximum", MaxBeholdning);
+		GlobalFunctions.Xml_AddString(doc, LageravarerElem, "ItemNo", VareNr);
+		GlobalFunctions.Xml_AddString(doc, LageravarerElem, "Description", Beskrivelse);
+		GlobalFunctions.Xml_AddString(doc, LageravarerElem, "Unit", Enhet);
+		GlobalFunctions.Xml_AddDouble(doc, LageravarerElem, "Price", Pris);
+		GlobalFunctions.Xml_AddDouble(doc, LageravarerElem, "VATRate", MvaSats);
+		GlobalFunctions.Xml_AddDouble(doc, LageravarerElem, "OrderUnit", BestEnhet);
+		GlobalFunctions.Xml_AddDouble(doc, LageravarerElem, "Quantity", Beholdning);
+		GlobalFunctions.Xml_AddLong(doc, LageravarerElem, "StoreMinimum", MinBeholdning);
+		GlobalFunctions.Xml_AddLong(doc, LageravarerElem, "StoreMaximum", MaxBeholdning);
         // StockItem is always "1" for stock items.
-        Module1.Xml_AddString(doc, LageravarerElem, "StockItem", "1");
+        GlobalFunctions.Xml_AddString(doc, LageravarerElem, "StockItem", "1");
 
         return LageravarerElem;
 	}
@@ -47,15 +47,15 @@ class srLagerVare
 		while (XmlElem != null)
 		{
 			if (XmlElem.Name == "ItemNo")
-				VareNr = Module1.Xml_LesString(XmlElem);
+				VareNr = GlobalFunctions.Xml_LesString(XmlElem);
 			else if (XmlElem.Name == "Description")
-				Beskrivelse = Module1.Xml_LesString(XmlElem);
+				Beskrivelse = GlobalFunctions.Xml_LesString(XmlElem);
 			else if (XmlElem.Name == "Unit")
-				Enhet = Module1.Xml_LesString(XmlElem);
+				Enhet = GlobalFunctions.Xml_LesString(XmlElem);
 			else if (XmlElem.Name == "Price")
-				Pris = Module1.Xml_LesDouble(XmlElem);
+				Pris = GlobalFunctions.Xml_LesDouble(XmlElem);
 			else if (XmlElem.Name == "Quantity")
-				Beholdning = Module1.Xml_LesDouble(XmlElem);
+				Beholdning = GlobalFunctions.Xml_LesDouble(XmlElem);
 			XmlElem = XmlElem.NextSibling;
 		}
 	}
@@ -85,10 +85,10 @@ class srLager
 		subelem = null;
 
 		LagerElem = doc.CreateElement("Store");
-		Module1.Xml_AddString(doc, LagerElem, "StoreNo", LagerKode);
-		Module1.Xml_AddString(doc, LagerElem, "StoreName", LagerNavn);
+		GlobalFunctions.Xml_AddString(doc, LagerElem, "StoreNo", LagerKode);
+		GlobalFunctions.Xml_AddString(doc, LagerElem, "StoreName", LagerNavn);
         // IgnoreWholesaler is always "1" for stores.
-        Module1.Xml_AddString(doc, LagerElem, "IgnoreWholesaler", "1");
+        GlobalFunctions.Xml_AddString(doc, LagerElem, "IgnoreWholesaler", "1");
 
         varelisteElem = doc.CreateElement("StoreItemList");
 		LagerElem.AppendChild(varelisteElem);
@@ -107,5 +107,39 @@ class srLager
 			}
 		}
 		return LagerElem;
+	}
+
+	// Leser lageret med varene fra elementet som SkrivTilXml skriver
+	public void LesFraXml(XmlNode LNode)
+	{
+		XmlNode XmlElem = null;
+		XmlNode VareNode = null;
+		srLagerVare lagerVare = null;
+
+		XmlElem = LNode.FirstChild;
+		while (XmlElem != null)
+		{
+			if (XmlElem.Name == "StoreNo")
+				LagerKode = GlobalFunctions.Xml_LesString(XmlElem);
+			else if (XmlElem.Name == "StoreName")
+				LagerNavn = GlobalFunctions.Xml_LesString(XmlElem);
+			else if (XmlElem.Name == "StoreItemList")
+			{
+				if (LagerVarer == null)
+					LagerVarer = new ArrayList();
+				VareNode = XmlElem.FirstChild;
+				while (VareNode != null)
+				{
+					if (VareNode.Name == "StoreItem")
+					{
+						lagerVare = new srLagerVare();
+						lagerVare.LesFraXml(VareNode);
+						LagerVarer.Add(lagerVare);
+					}
+					VareNode = VareNode.NextSibling;
+				}
+			}
+			XmlElem = XmlElem.NextSibling;
+		}
 	}
 }

@@ -14,9 +14,9 @@ class srMedarbeider
 
 		MedElem = doc.CreateElement("Employee");
 
-		Module1.Xml_AddLong(doc, MedElem, "EmployeeNo", MedarbeiderNr);
-		Module1.Xml_AddString(doc, MedElem, "EmployeeName", Navn);
-		Module1.Xml_AddString(doc, MedElem, "Telephone", Tlf);
+		GlobalFunctions.Xml_AddLong(doc, MedElem, "EmployeeNo", MedarbeiderNr);
+		GlobalFunctions.Xml_AddString(doc, MedElem, "EmployeeName", Navn);
+		GlobalFunctions.Xml_AddString(doc, MedElem, "Telephone", Tlf);
 
 		return MedElem;
 	}

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Xml;
-using Interop.briveTra;
+using briveTra;
 using MelrefenWS.Domain;
 
 class srMedarbeiderListe:srSyncObject {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Collections;
-using Interop.briveTra;
+using briveTra;
 using MelrefenWS.Domain;
 
 partial class srOrdre : srSyncObject
@@ -102,13 +102,13 @@ partial class srOrdre : srSyncObject
         while (AddrNode != null)
         {
             if (AddrNode.Name == "Address1")
-                Location.L1 = Module1.Xml_LesString(AddrNode);
+                Location.L1 = GlobalFunctions.Xml_LesString(AddrNode);
             else if (AddrNode.Name == "Address2")
-                Location.L2 = Module1.Xml_LesString(AddrNode);
+                Location.L2 = GlobalFunctions.Xml_LesString(AddrNode);
             else if (AddrNode.Name == "PostalCode")
-                Location.PostNr = Module1.Xml_LesString(AddrNode);
+                Location.PostNr = GlobalFunctions.Xml_LesString(AddrNode);
             else if (AddrNode.Name == "PostalArea")
-                Location.PostSted = Module1.Xml_LesString(AddrNode);
+                Location.PostSted = GlobalFunctions.Xml_LesString(AddrNode);
             AddrNode = AddrNode.NextSibling;
         }
     }
@@ -494,19 +494,19 @@ partial class srOrdre : srSyncObject
 
         OrdreElem = doc.CreateElement("Order");
 
-        Module1.Xml_AddString(doc, OrdreElem, "OrderNo", GetOrdreNrForHandyman());
-        Module1.Xml_AddLong(doc, OrdreElem, "HSOrderNumber", HMOrdreNr);
+        GlobalFunctions.Xml_AddString(doc, OrdreElem, "OrderNo", GetOrdreNrForHandyman());
+        GlobalFunctions.Xml_AddLong(doc, OrdreElem, "HSOrderNumber", HMOrdreNr);
 
         // ReactivateOrder is only written when set, never as 0.
         if (Reaktivert)
-            Module1.Xml_AddLong(doc, OrdreElem, "ReactivateOrder", 1);
+            GlobalFunctions.Xml_AddLong(doc, OrdreElem, "ReactivateOrder", 1);
 
         // Ordretabellen
         node = doc.CreateElement("OrderHead");
         OrdreElem.AppendChild(node);
 
-        Module1.Xml_AddDateTime(doc, node, "OrderDate", OrdreDato, -1);
-        Module1.Xml_AddString(doc, node, "Message", Melding);
+        GlobalFunctions.Xml_AddDateTime(doc, node, "OrderDate", OrdreDato, -1);
+        GlobalFunctions.Xml_AddString(doc, node, "Message", Melding);
 
         // Kontaktperson
         KontaktPerson = null;
@@ -516,45 +516,45 @@ partial class srOrdre : srSyncObject
             KontaktPerson = kunde.GetKundeKontakt(KontaktPersonId);
         if (KontaktPerson != null)
         {
-            Module1.Xml_AddString(doc, node, "ContactName", KontaktPerson.Navn);
-            Module1.Xml_AddString(doc, node, "Telephone1", KontaktPerson.DirTlf);
-            Module1.Xml_AddString(doc, node, "Telephone2", KontaktPerson.MobilTlf);
+            GlobalFunctions.Xml_AddString(doc, node, "ContactName", KontaktPerson.Navn);
+            GlobalFunctions.Xml_AddString(doc, node, "Telephone1", KontaktPerson.DirTlf);
+            GlobalFunctions.Xml_AddString(doc, node, "Telephone2", KontaktPerson.MobilTlf);
         }
         else if (kunde != null)
         {
-            Module1.Xml_AddString(doc, node, "ContactName", "");
-            Module1.Xml_AddString(doc, node, "Telephone1", kunde.Tlf1);
-            Module1.Xml_AddString(doc, node, "Telephone2", kunde.Tlf2);
+            GlobalFunctions.Xml_AddString(doc, node, "ContactName", "");
+            GlobalFunctions.Xml_AddString(doc, node, "Telephone1", kunde.Tlf1);
+            GlobalFunctions.Xml_AddString(doc, node, "Telephone2", kunde.Tlf2);
         }
         else
         {
-            Module1.Xml_AddString(doc, node, "ContactName", "");
-            Module1.Xml_AddString(doc, node, "Telephone1", "");
-            Module1.Xml_AddString(doc, node, "Telephone2", "");
+            GlobalFunctions.Xml_AddString(doc, node, "ContactName", "");
+            GlobalFunctions.Xml_AddString(doc, node, "Telephone1", "");
+            GlobalFunctions.Xml_AddString(doc, node, "Telephone2", "");
         }
 
         if (Anbud)
             strLocal = "1";
         else
             strLocal = "0";
-        Module1.Xml_AddString(doc, node, "Quote", strLocal);
+        GlobalFunctions.Xml_AddString(doc, node, "Quote", strLocal);
 
-        Module1.Xml_AddDouble(doc, node, "FixedPrice", FastPris);
-        Module1.Xml_AddDouble(doc, node, "VATRate", MvaSats);
+        GlobalFunctions.Xml_AddDouble(doc, node, "FixedPrice", FastPris);
+        GlobalFunctions.Xml_AddDouble(doc, node, "VATRate", MvaSats);
 
         if (Ferdig)
             strLocal = "1";
         else
             strLocal = "0";
-        Module1.Xml_AddString(doc, node, "Completed", strLocal);
+        GlobalFunctions.Xml_AddString(doc, node, "Completed", strLocal);
 
-        Module1.Xml_AddDateTime(doc, node, "StartDate", StartDato, StartTid);
-        Module1.Xml_AddDateTime(doc, node, "FinishDate", FerdigDato, FerdigTid);
-        Module1.Xml_AddDouble(doc, node, "EstimatedHours", EstimerteTimer);
-        Module1.Xml_AddLong(doc, node, "Manager", Saksbehandler);
+        GlobalFunctions.Xml_AddDateTime(doc, node, "StartDate", StartDato, StartTid);
+        GlobalFunctions.Xml_AddDateTime(doc, node, "FinishDate", FerdigDato, FerdigTid);
+        GlobalFunctions.Xml_AddDouble(doc, node, "EstimatedHours", EstimerteTimer);
+        GlobalFunctions.Xml_AddLong(doc, node, "Manager", Saksbehandler);
 
-        Module1.Xml_AddString(doc, node, "UseKB1", "0");
-        Module1.Xml_AddString(doc, node, "UseKB2", "0");
+        GlobalFunctions.Xml_AddString(doc, node, "UseKB1", "0");
+        GlobalFunctions.Xml_AddString(doc, node, "UseKB2", "0");
 
         // UsePhase is "2" with a job list and "0" without; the job values and "Jobb" label are
         // only written in the first case.
@@ -562,17 +562,17 @@ partial class srOrdre : srSyncObject
             strLocal = "2";
         else
             strLocal = "0";
-        Module1.Xml_AddString(doc, node, "UsePhase", strLocal);
+        GlobalFunctions.Xml_AddString(doc, node, "UsePhase", strLocal);
 
-        Module1.Xml_AddString(doc, node, "KBInputRequired", "0");
+        GlobalFunctions.Xml_AddString(doc, node, "KBInputRequired", "0");
 
-        Module1.Xml_AddString(doc, node, "Def_KB1", "");
-        Module1.Xml_AddString(doc, node, "Def_KB2", "");
-        Module1.Xml_AddString(doc, node, "Def_Phase", "");
+        GlobalFunctions.Xml_AddString(doc, node, "Def_KB1", "");
+        GlobalFunctions.Xml_AddString(doc, node, "Def_KB2", "");
+        GlobalFunctions.Xml_AddString(doc, node, "Def_Phase", "");
 
         if (HarJobbListe)
         {
-            Module1.Xml_AddString(doc, node, "Label_Phase", "Jobb");
+            GlobalFunctions.Xml_AddString(doc, node, "Label_Phase", "Jobb");
             jobbTypeListe = SkrivJobbListerTilXml(doc);
             node.AppendChild(jobbTypeListe);
         }
@@ -582,10 +582,10 @@ partial class srOrdre : srSyncObject
         parentNode = doc.CreateElement("Location");
         node.AppendChild(parentNode);
         // Location must not be null here or this throws; the full constructor takes it as given.
-        Module1.Xml_AddString(doc, parentNode, "Address1", Location.L1);
-        Module1.Xml_AddString(doc, parentNode, "Address2", Location.L2);
-        Module1.Xml_AddString(doc, parentNode, "PostalCode", Location.PostNr);
-        Module1.Xml_AddString(doc, parentNode, "PostalArea", Location.PostSted);
+        GlobalFunctions.Xml_AddString(doc, parentNode, "Address1", Location.L1);
+        GlobalFunctions.Xml_AddString(doc, parentNode, "Address2", Location.L2);
+        GlobalFunctions.Xml_AddString(doc, parentNode, "PostalCode", Location.PostNr);
+        GlobalFunctions.Xml_AddString(doc, parentNode, "PostalArea", Location.PostSted);
 
         // Kunde
         if (kunde != null)

@@ -17,19 +17,19 @@ class srTimeKategori
 		String strLocal;
 
 		TimeKElem = doc.CreateElement("SalaryCodeItem");
-		Module1.Xml_AddString(doc, TimeKElem, "SalaryCode", TimeNr);
-		Module1.Xml_AddString(doc, TimeKElem, "Description", Beskriv);
-		Module1.Xml_AddLong(doc, TimeKElem, "Unit", EnhKode);
+		GlobalFunctions.Xml_AddString(doc, TimeKElem, "SalaryCode", TimeNr);
+		GlobalFunctions.Xml_AddString(doc, TimeKElem, "Description", Beskriv);
+		GlobalFunctions.Xml_AddLong(doc, TimeKElem, "Unit", EnhKode);
 		// SumOnTimesheet is the inverse of Tillegg: "0" for an allowance, "1" for an hour
 		// category.
 		if (Tillegg)
 			strLocal = "0";
 		else
 			strLocal = "1";
-		Module1.Xml_AddString(doc, TimeKElem, "SumOnTimesheet", strLocal);
-        Module1.Xml_AddString(doc, TimeKElem, "InfoMandatory", "0");
-        Module1.Xml_AddDouble(doc, TimeKElem, "Price", Pris);
-		Module1.Xml_AddDouble(doc, TimeKElem, "VATRate", MvaSats);
+		GlobalFunctions.Xml_AddString(doc, TimeKElem, "SumOnTimesheet", strLocal);
+        GlobalFunctions.Xml_AddString(doc, TimeKElem, "InfoMandatory", "0");
+        GlobalFunctions.Xml_AddDouble(doc, TimeKElem, "Price", Pris);
+		GlobalFunctions.Xml_AddDouble(doc, TimeKElem, "VATRate", MvaSats);
 
 		return TimeKElem;
 	}

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Collections;
-using Interop.briveTra;
+using briveTra;
 using MelrefenWS.Domain;
 
 class srVareListe : srSyncObject

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.XPath;
 using System.Data.OleDb;
-using static Globals;
+using static GlobalFunctions;
 
 namespace HandymanPartner
 {
@@ -97,6 +97,14 @@ internal class srSystemStatus
     {
         return this.LogMsgCnt;
     }
+
+    //
+    // Hent beskjedene, eldste først
+    //
+    public string[] GetLogMessages()
+    {
+        return (string[])this.LogMessages.ToArray(typeof(string));
+    }
 }
 }
 
@@ -176,6 +184,48 @@ internal class srSyncEngine {
   {
     SleepInterval = SleepInt;
     SyncThread = null;
+  }
+
+  //
+  // Start synkroniseringstråden
+  //
+  public void Start()
+  {
+    Aborted = false;
+    SyncThread = new Thread(new ThreadStart(SyncLoop));
+    SyncThread.IsBackground = true;
+    SyncThread.Start();
+  }
+
+  //
+  // Stopp tråden og vent til den er ferdig
+  //
+  public void Stop()
+  {
+    Aborted = true;
+    if (SyncThread != null)
+    {
+        SyncThread.Join();
+    }
+  }
+
+  //
+  // Synkroniser, sov, og gjenta til vi blir stoppet
+  //
+  private void SyncLoop()
+  {
+    while (!Aborted)
+    {
+        try
+        {
+            srHMPartner.HMPartner.Synkroniser();
+        }
+        catch (Exception e)
+        {
+            srHMPartner.Logg.Log(LogEntryType.Error, "Synkronisering feilet: " + e.Message);
+        }
+        Sov();
+    }
   }
 
   // 

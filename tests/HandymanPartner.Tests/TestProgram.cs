@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Starts HandymanPartner as Main does, without the message loop, on settings and a folder of the test's own.
+static class TestProgram
+{
+    public static srHMPartner Start(string MelrefenPath = "", int SleepInt = 60, int LoggLevel = 4)
+    {
+        Registry.CurrentUser.DeleteSubKeyTree("Software\\HandymanPartner", false);
+        RegistryKey Key = Registry.CurrentUser.CreateSubKey("Software\\HandymanPartner");
+        Key.SetValue("MelrefenPath", MelrefenPath);
+        Key.SetValue("SleepInt", SleepInt);
+        Key.SetValue("LoggLevel", LoggLevel);
+        Key.Close();
+
+        srHMPartner p = new srHMPartner();
+        p.HomeDir = NewDir();
+        p.Start();
+        return p;
+    }
+
+    public static string NewDir()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "hmp-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    // The tray menu as it pops up
+    public static Menu.MenuItemCollection TrayMenu(srHMPartner p)
+    {
+        ContextMenu menu = ((NotifyIcon)Field(p, "notifyIcon")).ContextMenu;
+        typeof(srHMPartner).GetMethod("TrayMenu_Popup", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(p, new object[] { menu, EventArgs.Empty });
+        return menu.MenuItems;
+    }
+
+    public static void Avslutt(srHMPartner p)
+    {
+        TrayMenu(p)[1].PerformClick();
+        Registry.CurrentUser.DeleteSubKeyTree("Software\\HandymanPartner", false);
+    }
+
+    public static object Field(object o, string name)
+    {
+        return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+    }
+
+    public static string LogText(srHMPartner p)
+    {
+        srHMPartner.Logg.Close();
+        string text = File.ReadAllText(Directory.GetFiles(p.HomeDir, "HMPartner*.log")[0]);
+        srHMPartner.Logg.Open();
+        return text;
+    }
+}
