@@ -6,6 +6,14 @@ using static GlobalFunctions;
 
 // Struktur for lagerliste
 internal class srLagerListe: srSyncObject {
+  //
+  // Send listen til Handyman
+  //
+  public override bool LagreIHandyman()
+  {
+      return srHMPartner.Handyman.LagreXml(XmlDataType.StoreList, SkrivTilXml(new XmlDocument()));
+  }
+
 
   /// <summary>
   /// Filled only by LesFraXml. While it is null, SkrivTilXml writes an empty StoreList element.
@@ -193,6 +201,14 @@ internal class srLagerListe: srSyncObject {
 // Struktur for lagerbevegelser
     internal class srLagerBevegelseListe : srSyncObject 
     {
+      //
+      // Send listen til Handyman
+      //
+      public override bool LagreIHandyman()
+      {
+          return srHMPartner.Handyman.LagreXml(XmlDataType.StoreMovementList, SkrivTilXml(new XmlDocument()));
+      }
+
       private ArrayList LagerListe;
 
       /// <summary>
@@ -456,6 +472,14 @@ internal class srPakke {
 
 internal class srPakkeListe : srSyncObject 
 {
+  //
+  // Send listen til Handyman
+  //
+  public override bool LagreIHandyman()
+  {
+      return srHMPartner.Handyman.LagreXml(XmlDataType.PackageList, SkrivTilXml(new XmlDocument()));
+  }
+
   ArrayList Pakker;
 
   public override short LagreIMelrefen() 

@@ -22,6 +22,8 @@ internal class srHMPartner {
   public static srKonfigData KonfigData;
   public static srLogg Logg;
   public static srSystemStatus SystemStatus;
+  public static srHandyman Handyman;
+  bool FoerstePass;
   internal srSyncEngine SyncEngine;
 
   //
@@ -49,6 +51,8 @@ internal class srHMPartner {
     Logg.Open();
     Logg.Log(LogEntryType.Info, "HandymanPartner startet");
 
+    Handyman = new srHandyman();
+    FoerstePass = true;
     TrayMenuSetup();
 
     SyncEngine = new srSyncEngine(KonfigData.SleepInt);
@@ -82,6 +86,11 @@ internal class srHMPartner {
   //
   public void Synkroniser()
   {
+    if (FoerstePass)
+    {
+      new srHandymanSettings().LagreIHandyman();
+      FoerstePass = false;
+    }
   }
 
   //
@@ -107,6 +116,7 @@ internal class srHMPartner {
   private void Avslutt_Click(object sender, EventArgs e)
   {
     SyncEngine.Stop();
+    Handyman.Close();
     Logg.Log(LogEntryType.Info, "HandymanPartner avsluttet");
     Logg.Close();
     notifyIcon.Visible = false;

@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Xml;
+using Microsoft.VisualBasic;
 using briveTra;
 
 //
@@ -97,6 +99,55 @@ internal class srHandyman {
   public void AddToExportQueue(srSyncObject obj) 
   {
     ExportQueue.Enqueue( (object) obj );
+  }
+
+  //
+  // Gi en xml liste til Handyman og eksporter den; komponenten lages ved første eksport
+  //
+  public bool LagreXml(XmlDataType Type, XmlElement Liste)
+  {
+    bool Ok = false;
+    string Navn = GetXmlTypeString(Type);
+    string Xml;
+
+    Liste.OwnerDocument.AppendChild(Liste);
+    Xml = Liste.OwnerDocument.OuterXml;
+    IsExporting = true;
+    try
+    {
+      if (ehmXML == null)
+      {
+        ehmXML = (briveTra.XML)Interaction.CreateObject("briveTra.XML");
+        KlientId = srHMPartner.KonfigData.HMClientID;
+        ehmXML.set_ClientId(ref KlientId);
+      }
+
+      switch (Type)
+      {
+        case XmlDataType.SalaryCode: ehmXML.set_XMLSalaryCodeList(ref Xml); break;
+        case XmlDataType.EmployeeList: ehmXML.set_XMLEmployeeList(ref Xml); break;
+        case XmlDataType.CustomerList: ehmXML.set_XMLCustomerList(ref Xml); break;
+        case XmlDataType.WholesalerList: ehmXML.set_XMLWholesalerList(ref Xml); break;
+        case XmlDataType.StoreList: ehmXML.set_XMLStoreList(ref Xml); break;
+        case XmlDataType.StoreMovementList: ehmXML.set_XMLStoreMovementList(ref Xml); break;
+        case XmlDataType.PackageList: ehmXML.set_XMLPackageList(ref Xml); break;
+        case XmlDataType.OrderList: ehmXML.set_XMLOrderList(ref Xml); break;
+        case XmlDataType.Settings: ehmXML.set_XMLSettings(ref Xml); break;
+        default: throw new NotSupportedException(Navn);
+      }
+      Ok = ehmXML.Export();
+      if (Ok)
+        srHMPartner.Logg.Log(LogEntryType.Info, Navn + " eksportert til Handyman");
+      else
+        srHMPartner.Logg.Log(LogEntryType.Error, "Eksport av " + Navn + " til Handyman feilet");
+    }
+    catch (Exception e)
+    {
+      srHMPartner.Logg.Log(LogEntryType.Error, "Eksport av " + Navn + " til Handyman feilet: " + e.Message);
+    }
+    IsExporting = false;
+    srHMPartner.Logg.LagreXmlData(true, Navn, Xml, !Ok);
+    return Ok;
   }
 
   //

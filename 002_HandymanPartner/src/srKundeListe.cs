@@ -3,6 +3,14 @@ using System.Xml;
 
 class srKundeListe:srSyncObject
     {
+    //
+    // Send listen til Handyman
+    //
+    public override bool LagreIHandyman()
+    {
+        return srHMPartner.Handyman.LagreXml(XmlDataType.CustomerList, SkrivTilXml(new XmlDocument()));
+    }
+
     ArrayList Kunder;
 
     /// <summary>

@@ -5,6 +5,14 @@ using briveTra;
 using MelrefenWS.Domain;
 
 class srMedarbeiderListe:srSyncObject {
+	//
+	// Send listen til Handyman
+	//
+	public override bool LagreIHandyman()
+	{
+	    return srHMPartner.Handyman.LagreXml(XmlDataType.EmployeeList, SkrivTilXml(new XmlDocument()));
+	}
+
 
 	private ArrayList Medarbeidere;
 

@@ -6,6 +6,14 @@ using MelrefenWS.Domain;
 
 class srTimeKategoriListe : srSyncObject
 {
+	//
+	// Send listen til Handyman
+	//
+	public override bool LagreIHandyman()
+	{
+	    return srHMPartner.Handyman.LagreXml(XmlDataType.SalaryCode, SkrivTilXml(new XmlDocument()));
+	}
+
 
 	private ArrayList TimeKategorier;
 

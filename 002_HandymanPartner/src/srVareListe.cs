@@ -6,6 +6,14 @@ using MelrefenWS.Domain;
 
 class srVareListe : srSyncObject
 {
+	//
+	// Send listen til Handyman
+	//
+	public override bool LagreIHandyman()
+	{
+	    return srHMPartner.Handyman.LagreXml(XmlDataType.WholesalerList, SkrivTilXml(new XmlDocument()));
+	}
+
 	// Listen over grossister med deres varer.
 	private ArrayList Grossister;
 

@@ -21,8 +21,18 @@ static class TestProgram
 
         srHMPartner p = new srHMPartner();
         p.HomeDir = NewDir();
+        Directory.SetCurrentDirectory(p.HomeDir);   // the component's outbox: Handyman under it
         p.Start();
         return p;
+    }
+
+    // A file of the component's outbox, once the sync engine has written it
+    public static string Outbox(srHMPartner p, string file)
+    {
+        string path = Path.Combine(p.HomeDir, "Handyman", file);
+        for (int i = 0; i < 100 && !File.Exists(path); i++)
+            System.Threading.Thread.Sleep(100);
+        return File.ReadAllText(path);
     }
 
     public static string NewDir()

@@ -123,6 +123,14 @@ internal class srKontroll
 // Innstillinger   
 internal class srHandymanSettings : srSyncObject 
 {
+    //
+    // Send listen til Handyman
+    //
+    public override bool LagreIHandyman()
+    {
+        return srHMPartner.Handyman.LagreXml(XmlDataType.Settings, SkrivTilXml(new XmlDocument()));
+    }
+
     bool SendDocumentData;
 
     public srHandymanSettings() 
