@@ -353,6 +353,26 @@ internal class srPakkeItem {
  double      Antall;
 
  //
+ // Les varen i pakken fra Melrefen
+ //
+ public short MelrefenGetData(uint Dba)
+ {
+    PAKKEVARE Rec = new PAKKEVARE();
+    short Ret = Rdm_Les(Dba, ref Rec);
+
+    VareNr = Rec.VareNr;
+    Beskrivelse = Rec.Beskrivelse;
+    Enhet = Rec.Enhet;
+    Pris = Rec.Pris;
+    KundePris = Rec.KundePris;
+    InkMva = Rec.InkMva;
+    MvaSats = Rec.MvaSats;
+    OrderUnit = Rec.OrderUnit;
+    Antall = Rec.Antall;
+    return Ret;
+ }
+
+ //
  // Skriv Item til en XmlElement som returneres
  //
  public XmlElement SkrivTilXml(XmlDocument doc) 
@@ -403,6 +423,40 @@ internal class srPakke {
  double       Pris;
 
  ArrayList    Items;
+
+ //
+ // Les pakken med varene fra Melrefen
+ //
+ public short MelrefenGetData(uint Dba)
+ {
+    PAKKE Rec = new PAKKE();
+    PAKKEVARE VRec = new PAKKEVARE();
+    srPakkeItem Item;
+    short Ret = Rdm_Les(Dba, ref Rec);
+
+    if (Ret != 0)
+    {
+      return Ret;
+    }
+    MelrefenPakkeDba = Dba;
+    PakkeId = Rec.PakkeId;
+    Navn = Rec.Navn;
+    Beskrivelse = Rec.Beskrivelse;
+    Referanse = Rec.Referanse;
+    Pris = Rec.Pris;
+
+    foreach (uint IDba in Rdm_Dbaer(PAKKEVARE.RecType))
+    {
+      Rdm_Les(IDba, ref VRec);
+      if (VRec.MelrefenPakkeDba == Dba)
+      {
+        Item = new srPakkeItem();
+        Item.MelrefenGetData(IDba);
+        AddItem(Item);
+      }
+    }
+    return 0;
+ }
 
  //
  // Legg til Item
@@ -487,6 +541,23 @@ internal class srPakkeListe : srSyncObject
       short ret = 0;
 
       return ret;
+  }
+
+  //
+  // Les alle pakkene fra Melrefen
+  //
+  public void MelrefenGetData()
+  {
+      srPakke Pakke;
+
+      foreach (uint Dba in Rdm_Dbaer(PAKKE.RecType))
+      {
+          Pakke = new srPakke();
+          if (Pakke.MelrefenGetData(Dba) == 0)
+          {
+              AddPakke(Pakke);
+          }
+      }
   }
 
   public int AntallPakker() 

@@ -1,11 +1,12 @@
 using System;
+using System.Collections;
 using System.Globalization;
 using System.Xml;
 
 //
 // Felles hjelpefunksjoner: lesing og skriving av xml-verdier og kallene mot RDM-databasen
 //
-internal static class GlobalFunctions
+internal static partial class GlobalFunctions
 {
     // Dagnummer 0 er ingen dato; dag 1 er 1. januar 1900
     static readonly DateTime DagNullDato = new DateTime(1899, 12, 31);
@@ -77,5 +78,48 @@ internal static class GlobalFunctions
 
         double.TryParse(node.InnerText.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out Verdi);
         return Verdi;
+    }
+
+    //
+    // Databaseadressene til alle rekordene av en type, i rekkefølge
+    //
+    public static ArrayList Rdm_Dbaer(int RecType)
+    {
+        ArrayList Dbaer = new ArrayList();
+        uint Dba;
+        short Ret;
+
+        Ret = d_recfrst(RecType, Currtask);
+        while (Ret == S_OKAY)
+        {
+            d_crget(out Dba, Currtask);
+            Dbaer.Add(Dba);
+            Ret = d_recnext(Currtask);
+        }
+        return Dbaer;
+    }
+
+    //
+    // Les rekorden med gitt databaseadresse
+    //
+    public static short Rdm_Les<T>(uint Dba, ref T Rec) where T : struct
+    {
+        short Ret = d_crset(ref Dba, Currtask);
+
+        if (Ret == S_OKAY)
+            Ret = d_recread(ref Rec, Currtask);
+        return Ret;
+    }
+
+    //
+    // Skriv rekorden med gitt databaseadresse
+    //
+    public static short Rdm_Skriv<T>(uint Dba, ref T Rec) where T : struct
+    {
+        short Ret = d_crset(ref Dba, Currtask);
+
+        if (Ret == S_OKAY)
+            Ret = d_recwrite(ref Rec, Currtask);
+        return Ret;
     }
 }

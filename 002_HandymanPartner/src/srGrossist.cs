@@ -55,4 +55,35 @@ class srGrossist
 		}
 		return RodElem;
 	}
+
+	// Leser grossisten med varene fra Melrefen; 0 når det gikk bra
+	public Int16 MelrefenGetData(UInt32 ldba)
+	{
+		LEVERANDOR Rec = new LEVERANDOR();
+		LEVVARE VRec = new LEVVARE();
+		srGrossistVare grossistVare;
+		Int16 Ret;
+
+		Ret = GlobalFunctions.Rdm_Les(ldba, ref Rec);
+		if (Ret != 0)
+			return Ret;
+
+		MelrefenLeverDba = ldba;
+		LeverNr = Rec.LeverNr;
+		Navn = Rec.Navn;
+		EPost = Rec.EPost;
+
+		Varer = new ArrayList();
+		foreach (UInt32 Dba in GlobalFunctions.Rdm_Dbaer(LEVVARE.RecType))
+		{
+			GlobalFunctions.Rdm_Les(Dba, ref VRec);
+			if (VRec.MelrefenLeverDba == ldba)
+			{
+				grossistVare = new srGrossistVare();
+				grossistVare.MelrefenGetData(Dba);
+				Varer.Add(grossistVare);
+			}
+		}
+		return 0;
+	}
 };

@@ -106,4 +106,20 @@ class srGrossistVare
 		localValue = new string(chars);
 		return localValue;
 	}
+
+	// Leser grossistvaren fra Melrefen
+	public short MelrefenGetData(uint Dba)
+	{
+		LEVVARE Rec = new LEVVARE();
+		short Ret = GlobalFunctions.Rdm_Les(Dba, ref Rec);
+
+		VareNr = Rec.VareNr;
+		Beskriv = Rec.Beskrivelse;
+		Enhet = Rec.Enhet;
+		BestAnt = Rec.BestAnt;
+		Pris = Rec.Pris;
+		MvaSats = Rec.MvaSats;
+		Slettet = Rec.Slettet;
+		return Ret;
+	}
 };

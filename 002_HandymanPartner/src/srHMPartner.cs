@@ -23,6 +23,7 @@ internal class srHMPartner {
   public static srLogg Logg;
   public static srSystemStatus SystemStatus;
   public static srHandyman Handyman;
+  public static srMelrefenRdm11 Melrefen;
   bool FoerstePass;
   internal srSyncEngine SyncEngine;
 
@@ -52,6 +53,9 @@ internal class srHMPartner {
     Logg.Log(LogEntryType.Info, "HandymanPartner startet");
 
     Handyman = new srHandyman();
+    Melrefen = new srMelrefenRdm11();
+    Melrefen.Path = KonfigData.MelrefenPath;
+    Melrefen.SettJobbOrdreStart(KonfigData.JobbOrdreStart);
     FoerstePass = true;
     TrayMenuSetup();
 
@@ -91,6 +95,20 @@ internal class srHMPartner {
       new srHandymanSettings().LagreIHandyman();
       FoerstePass = false;
     }
+
+    // Grunndataene sendes når databasen er åpnet
+    if (!Melrefen.DBIsOpen)
+    {
+      if (Melrefen.OpenDB() != 0)
+      {
+        Logg.Log(LogEntryType.Error, "Fant ikke Melrefen databasen i " + Melrefen.DatabasePath);
+        return;
+      }
+      Melrefen.LesGrunnData();
+    }
+    Melrefen.LesEksportKo();
+    Melrefen.LesLagerFiler();
+    Melrefen.FlushExportQueue();
   }
 
   //

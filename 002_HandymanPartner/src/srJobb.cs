@@ -111,4 +111,24 @@ class srJobb
 		{
 		return ErUnderjobb;
 		}
+	
+	// Leser jobben fra Melrefen
+	public short MelrefenGetData(uint Dba)
+		{
+		ORDPUNKT Rec = new ORDPUNKT();
+		short Ret = GlobalFunctions.Rdm_Les(Dba, ref Rec);
+
+		Ordpunkt_Dba = Dba;
+		JobbNr = Rec.JobbNr;
+		PostType = Rec.PostType;
+		HMOrdreNr = Rec.HMOrdreNr;
+		Beskrivelse = Rec.Beskrivelse;
+		Saksbehandler = Rec.Saksbehandler;
+		FastPris = Rec.FastPris;
+		Ferdig = Rec.Ferdig;
+		Reaktivert = Rec.Reaktivert;
+		ExtraType = Rec.ExtraType;
+		ErUnderjobb = Rec.ErUnderjobb;
+		return Ret;
+		}
 	}

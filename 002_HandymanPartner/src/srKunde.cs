@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Xml;
 
 class srKunde
@@ -192,5 +193,48 @@ class srKunde
 
             p = p.NextSibling;
         }
+    }
+
+    /// <summary>
+    /// Leser kunden med kontaktpersonene fra Melrefen; 0 når det gikk bra.
+    /// </summary>
+    public short MelrefenGetData(uint KundeDba)
+    {
+        KUNDE Rec = new KUNDE();
+        KONTAKT KRec = new KONTAKT();
+        srKundeKontakt Kontakt;
+        ArrayList Kontakter = new ArrayList();
+        short Ret;
+
+        Ret = GlobalFunctions.Rdm_Les(KundeDba, ref Rec);
+        if (Ret != 0)
+            return Ret;
+
+        KundeNr = Rec.KundeNr;
+        Navn = Rec.Navn;
+        Adresse.L1 = Rec.Adr1;
+        Adresse.L2 = Rec.Adr2;
+        Adresse.PostNr = Rec.PostNr;
+        Adresse.PostSted = Rec.PostSted;
+        OrgNr = Rec.OrgNr;
+        Epost = Rec.Epost;
+        Tlf1 = Rec.Tlf1;
+        Tlf2 = Rec.Tlf2;
+
+        foreach (uint Dba in GlobalFunctions.Rdm_Dbaer(KONTAKT.RecType))
+        {
+            GlobalFunctions.Rdm_Les(Dba, ref KRec);
+            if (KRec.KundeDba == KundeDba)
+            {
+                Kontakt = new srKundeKontakt();
+                Kontakt.Kode = KRec.Kode;
+                Kontakt.Navn = KRec.Navn;
+                Kontakt.DirTlf = KRec.DirTlf;
+                Kontakt.MobilTlf = KRec.MobilTlf;
+                Kontakter.Add(Kontakt);
+            }
+        }
+        KontaktPersoner = (srKundeKontakt[])Kontakter.ToArray(typeof(srKundeKontakt));
+        return 0;
     }
 }

@@ -57,4 +57,30 @@ class srKundeListe:srSyncObject
 	return retval;
 	}
 
+    
+    /// <summary>
+    /// Leser kunden med adressen KundeDba fra Melrefen, eller alle kundene når den er 0.
+    /// </summary>
+    public short MelrefenGetData(uint KundeDba, bool GrunnData)
+    {
+        srKunde kunde;
+        ArrayList Dbaer;
+        short Ret = 0;
+
+        if (KundeDba == 0)
+            Dbaer = GlobalFunctions.Rdm_Dbaer(KUNDE.RecType);
+        else
+            Dbaer = new ArrayList(new uint[] { KundeDba });
+
+        Kunder = new ArrayList();
+        foreach (uint Dba in Dbaer)
+        {
+            kunde = new srKunde(GrunnData);
+            Ret = kunde.MelrefenGetData(Dba);
+            if (Ret != 0)
+                break;
+            Kunder.Add(kunde);
+        }
+        return Ret;
     }
+}

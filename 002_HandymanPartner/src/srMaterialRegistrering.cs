@@ -95,4 +95,72 @@ partial class srMaterialRegistrering
 
 		return p;
 		}
+	
+	/// <summary>
+	/// Registreringen kan eksporteres med ordren når den hører til ordren, og jobben den er
+	/// registrert mot finnes.
+	/// </summary>
+	private static bool _MelrefenExpOK(uint MRegDba, srOrdre ordre)
+		{
+		MATRREG reg = new MATRREG();
+		ORDRE ord = new ORDRE();
+		ORDPUNKT jobb = new ORDPUNKT();
+
+		if(GlobalFunctions.Rdm_Les(MRegDba, ref reg) != 0)
+			return false;
+		if(GlobalFunctions.Rdm_Les(reg.OrdreDba, ref ord) != 0 || ord.OrdreNr != ordre.MelrefenOrdreNr)
+			return false;
+		if(reg.OrdpunktDba != 0 && GlobalFunctions.Rdm_Les(reg.OrdpunktDba, ref jobb) != 0)
+			return false;
+		return true;
+		}
+
+	// Leser registreringen fra Melrefen, med jobbnummeret
+	public short MelrefenGetData(uint Dba)
+		{
+		MATRREG Rec = new MATRREG();
+		ORDPUNKT JRec = new ORDPUNKT();
+		short Ret = GlobalFunctions.Rdm_Les(Dba, ref Rec);
+
+		MelrefenMRegDba = Dba;
+		MelrefenMaterialID = Rec.ExpId;
+		HSMaterialID = Rec.HSMaterialID;
+		MedarbNr = Rec.MedarbNr;
+		LagerKode = Rec.LagerKode;
+		LeverNr = Rec.LeverNr;
+		VareNr = Rec.VareNr;
+		Dato = Rec.Dato;
+		Beskrivelse = Rec.Beskrivelse;
+		Enhet = Rec.Enhet;
+		EnhPris = Rec.EnhPris;
+		KundePris = Rec.KundePris;
+		Antall = Rec.Antall;
+		Slettet = Rec.Slettet;
+		if(Ret == 0 && Rec.OrdpunktDba != 0 && GlobalFunctions.Rdm_Les(Rec.OrdpunktDba, ref JRec) == 0)
+			Jobb = JRec.JobbNr;
+		return Ret;
+		}
+
+	/// <summary>
+	/// Gir registreringen neste eksport-id og skriver den i Melrefen; en registrering beholder
+	/// id'en den har fått. 0 når det gikk bra.
+	/// </summary>
+	public short SettMelrefenExpId()
+		{
+		MATRREG Rec = new MATRREG();
+		short Ret;
+
+		if(MelrefenMaterialID != 0)
+			return 0;
+		Ret = GlobalFunctions.Rdm_Les(MelrefenMRegDba, ref Rec);
+		if(Ret == 0)
+			{
+			MelrefenMaterialID = srHMPartner.Melrefen.GetNextExpId();
+			if(MelrefenMaterialID == 0)
+				return -1;
+			Rec.ExpId = MelrefenMaterialID;
+			Ret = GlobalFunctions.Rdm_Skriv(MelrefenMRegDba, ref Rec);
+			}
+		return Ret;
+		}
 	}

@@ -20,4 +20,16 @@ class srMedarbeider
 
 		return MedElem;
 	}
+
+	// Leser medarbeideren fra Melrefen
+	public short MelrefenGetData(uint Dba)
+	{
+		MEDARB Rec = new MEDARB();
+		short Ret = GlobalFunctions.Rdm_Les(Dba, ref Rec);
+
+		MedarbeiderNr = Rec.MedarbeiderNr;
+		Navn = Rec.Navn;
+		Tlf = Rec.Tlf;
+		return Ret;
+	}
 };

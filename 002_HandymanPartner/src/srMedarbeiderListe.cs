@@ -54,4 +54,18 @@ class srMedarbeiderListe:srSyncObject {
         return retVal;
     }
 
+
+	// Leser alle medarbeiderne fra Melrefen
+	public void MelrefenGetData()
+	{
+		srMedarbeider medarbeider;
+
+		Medarbeidere = new ArrayList();
+		foreach (uint Dba in GlobalFunctions.Rdm_Dbaer(MEDARB.RecType))
+		{
+			medarbeider = new srMedarbeider();
+			if (medarbeider.MelrefenGetData(Dba) == 0)
+				Medarbeidere.Add(medarbeider);
+		}
+	}
 };

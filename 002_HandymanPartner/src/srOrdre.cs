@@ -694,4 +694,171 @@ partial class srOrdre : srSyncObject
 
         return localValue;
     }
+
+    // Jobbordrene for kontraktjobbene
+    public ArrayList LagJobbOrdrer()
+    {
+        ArrayList jobbOrdrer = new ArrayList();
+
+        LagJobbOrdrer(jobbOrdrer, JobbListeKontrakt);
+        return jobbOrdrer;
+    }
+
+    /// <summary>
+    /// Gjør denne ordren til jobbordren for jobb under hovedordre: ordrenummeret er hovedordrens
+    /// med jobbnummeret bak, resten kommer fra jobben, og registreringene mot jobben flyttes fra
+    /// hovedordren hit. En jobb uten jobbnummer gir 1.
+    /// </summary>
+    public Int16 LagJobbOrdre(srJobb jobb, srOrdre hovedordre)
+    {
+        Int32 i;
+        srMaterialRegistrering matreg;
+        srTimeRegistrering timereg;
+
+        if (jobb.GetJobbNr() == null || jobb.GetJobbNr().Length == 0)
+            return 1;
+
+        MelrefenOrdreNr = hovedordre.MelrefenOrdreNr;
+        MelrefenOrdreDba = hovedordre.MelrefenOrdreDba;
+        KontaktPersonId = hovedordre.KontaktPersonId;
+        ErJobbOrdre = true;
+        EierJobbNr = jobb.GetJobbNr();
+        HMOrdreNr = jobb.GetHMOrdreNr();
+        Melding = jobb.GetBeskrivelse();
+        FastPris = jobb.GetFastPris();
+        if (jobb.GetSaksBehandler() != 0)
+            Saksbehandler = jobb.GetSaksBehandler();
+        Ferdig = jobb.GetFerdigStatus();
+        Reaktivert = jobb.GetReaktivertStatus();
+        Sjekklister = jobb.GetSjekkLister();
+        if (jobb.GetDeltakere() != null)
+            Deltakere = jobb.GetDeltakere();
+
+        for (i = 0; hovedordre.MatrReg != null && i < hovedordre.MatrReg.Count; i++)
+        {
+            matreg = (srMaterialRegistrering)hovedordre.MatrReg[i];
+            if (matreg.GetJobbNr() == EierJobbNr)
+            {
+                AddMatrReg(matreg);
+                hovedordre.MatrReg.RemoveAt(i--);
+            }
+        }
+        for (i = 0; hovedordre.TimeReg != null && i < hovedordre.TimeReg.Count; i++)
+        {
+            timereg = (srTimeRegistrering)hovedordre.TimeReg[i];
+            if (timereg.GetJobbNr() == EierJobbNr)
+            {
+                AddTimeReg(timereg);
+                hovedordre.TimeReg.RemoveAt(i--);
+            }
+        }
+        return 0;
+    }
+
+    /// <summary>
+    /// Leser ordren fra Melrefen: hodet, kunden, stedet, beskrivelsen, jobbene i jobblistene og
+    /// registreringene. 0 når det gikk bra.
+    /// </summary>
+    public Int16 MelrefenGetData(UInt32 OrdreDba)
+    {
+        ORDRE Rec = new ORDRE();
+        ORDPUNKT JRec = new ORDPUNKT();
+        TIMEREG TRec = new TIMEREG();
+        srJobb jobb;
+        srMaterialRegistrering matreg;
+        srTimeRegistrering timereg;
+        Int16 Ret;
+
+        Ret = GlobalFunctions.Rdm_Les(OrdreDba, ref Rec);
+        if (Ret != 0)
+            return Ret;
+
+        MelrefenOrdreDba = OrdreDba;
+        MelrefenOrdreNr = Rec.OrdreNr;
+        HMOrdreNr = Rec.HMOrdreNr;
+        OrdreDato = Rec.Dato;
+        Melding = Rec.Melding;
+        Anbud = Rec.Anbud;
+        FastPris = Rec.FastPris;
+        MvaSats = Rec.MvaSats;
+        StartDato = Rec.StartDato;
+        StartTid = Rec.StartTid;
+        FerdigDato = Rec.FerdigDato;
+        FerdigTid = Rec.FerdigTid;
+        EstimerteTimer = Rec.EstTimer;
+        Saksbehandler = Rec.Saksbehandler;
+        KontaktPersonId = Rec.KontaktPerson;
+        Ferdig = Rec.Ferdig;
+        Reaktivert = Rec.Reaktivert;
+        KomplettEksport = Rec.KomplettEksport;
+        RegistrerMotJobb = Rec.RegMotJobb;
+        MatrregMotJobb = Rec.MatrregMotJobb;
+        TimeregMotJobb = Rec.TimeregMotJobb;
+        Location.L1 = Rec.Adr1;
+        Location.L2 = Rec.Adr2;
+        Location.PostNr = Rec.PostNr;
+        Location.PostSted = Rec.PostSted;
+        if (Rec.Beskrivelse != null && Rec.Beskrivelse.Length > 0)
+            SettBeskrivelse(Rec.Beskrivelse);
+
+        if (Rec.KundeDba != 0)
+        {
+            kunde = new srKunde(false);
+            Ret = kunde.MelrefenGetData(Rec.KundeDba);
+            if (Ret != 0)
+                return Ret;
+        }
+
+        // Jobbene, i listen de hører til
+        BlankJobbListe();
+        foreach (UInt32 Dba in GlobalFunctions.Rdm_Dbaer(ORDPUNKT.RecType))
+        {
+            GlobalFunctions.Rdm_Les(Dba, ref JRec);
+            if (JRec.OrdreDba == OrdreDba)
+            {
+                jobb = new srJobb(MelrefenOrdreNr);
+                jobb.MelrefenGetData(Dba);
+                if (JRec.Liste == 1)
+                    JobbListeKontrakt.Add(jobb);
+                else if (JRec.Liste == 2)
+                    JobbListeTillegg.Add(jobb);
+                else
+                    JobbListeOrdre.Add(jobb);
+            }
+        }
+        HarJobbListe = JobbListeKontrakt.Count + JobbListeTillegg.Count + JobbListeOrdre.Count > 0;
+        HarKontraktJobber = JobbListeKontrakt.Count > 0;
+
+        // Registreringene
+        foreach (UInt32 Dba in GlobalFunctions.Rdm_Dbaer(MATRREG.RecType))
+        {
+            if (srMaterialRegistrering.MelrefenExpOK(Dba, this))
+            {
+                matreg = new srMaterialRegistrering(MvaSats);
+                matreg.MelrefenGetData(Dba);
+                AddMatrReg(matreg);
+            }
+        }
+        foreach (UInt32 Dba in GlobalFunctions.Rdm_Dbaer(TIMEREG.RecType))
+        {
+            GlobalFunctions.Rdm_Les(Dba, ref TRec);
+            if (TRec.OrdreDba == OrdreDba)
+            {
+                timereg = new srTimeRegistrering();
+                timereg.MelrefenGetData(Dba);
+                AddTimeReg(timereg);
+            }
+        }
+        return 0;
+    }
+
+    // Send ordren til Handyman som en ordreliste
+    public override bool LagreIHandyman()
+    {
+        XmlDocument doc = new XmlDocument();
+        XmlElement Liste = doc.CreateElement("OrderList");
+
+        Liste.AppendChild(SkrivTilXml(doc));
+        return srHMPartner.Handyman.LagreXml(XmlDataType.OrderList, Liste);
+    }
 };

@@ -33,4 +33,19 @@ class srTimeKategori
 
 		return TimeKElem;
 	}
+
+	// Leser timekategorien fra Melrefen
+	public short MelrefenGetData(uint Dba)
+	{
+		TIMEKAT Rec = new TIMEKAT();
+		short Ret = GlobalFunctions.Rdm_Les(Dba, ref Rec);
+
+		TimeNr = Rec.TimeNr;
+		Beskriv = Rec.Beskrivelse;
+		EnhKode = Rec.EnhKode;
+		Pris = Rec.Pris;
+		MvaSats = Rec.MvaSats;
+		Tillegg = Rec.Tillegg;
+		return Ret;
+	}
 };

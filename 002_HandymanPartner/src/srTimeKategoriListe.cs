@@ -54,4 +54,18 @@ class srTimeKategoriListe : srSyncObject
         Int16 retVal =  0;
         return retVal;
     }
+
+	// Leser alle timekategoriene fra Melrefen
+	public void MelrefenGetData()
+	{
+		srTimeKategori TKategori;
+
+		TimeKategorier = new ArrayList();
+		foreach (uint Dba in GlobalFunctions.Rdm_Dbaer(TIMEKAT.RecType))
+		{
+			TKategori = new srTimeKategori();
+			if (TKategori.MelrefenGetData(Dba) == 0)
+				TimeKategorier.Add(TKategori);
+		}
+	}
 };

@@ -52,4 +52,49 @@ class srTimeRegistrering
 	public srTimeRegistrering()
 		{
 		}
+	
+	// Leser registreringen fra Melrefen, med jobbnummeret
+	public short MelrefenGetData(uint Dba)
+		{
+		TIMEREG Rec = new TIMEREG();
+		ORDPUNKT JRec = new ORDPUNKT();
+		short Ret = GlobalFunctions.Rdm_Les(Dba, ref Rec);
+
+		MelrefenTRegDba = Dba;
+		MelrefenTimeID = Rec.ExpId;
+		HSSalaryCodeID = Rec.HSSalaryCodeID;
+		MedarbNr = Rec.MedarbNr;
+		Dato = Rec.Dato;
+		Antall = Rec.Antall;
+		TimeKode = Rec.TimeKode;
+		EnhPris = Rec.EnhPris;
+		Info = Rec.Info;
+		Slettet = Rec.Slettet;
+		if(Ret == 0 && Rec.OrdpunktDba != 0 && GlobalFunctions.Rdm_Les(Rec.OrdpunktDba, ref JRec) == 0)
+			Jobb = JRec.JobbNr;
+		return Ret;
+		}
+
+	/// <summary>
+	/// Gir registreringen neste eksport-id og skriver den i Melrefen; en registrering beholder
+	/// id'en den har fått. 0 når det gikk bra.
+	/// </summary>
+	public short SettMelrefenExpId()
+		{
+		TIMEREG Rec = new TIMEREG();
+		short Ret;
+
+		if(MelrefenTimeID != 0)
+			return 0;
+		Ret = GlobalFunctions.Rdm_Les(MelrefenTRegDba, ref Rec);
+		if(Ret == 0)
+			{
+			MelrefenTimeID = srHMPartner.Melrefen.GetNextExpId();
+			if(MelrefenTimeID == 0)
+				return -1;
+			Rec.ExpId = MelrefenTimeID;
+			Ret = GlobalFunctions.Rdm_Skriv(MelrefenTRegDba, ref Rec);
+			}
+		return Ret;
+		}
 	}

@@ -23,7 +23,7 @@ class srVareListe : srSyncObject
     /// loads with nonzero result is still returned but not cached, so the next call loads it again.
     /// *res is only set when a load happens; the caller must preset it.
     /// </summary>
-    private unsafe srGrossist FinnGrossist(UInt32 ldba, Int16* res)
+    internal unsafe srGrossist FinnGrossist(UInt32 ldba, Int16* res)
     {
         srGrossist localValue = null;
         srGrossist grossist;
