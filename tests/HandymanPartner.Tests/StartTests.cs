@@ -9,7 +9,7 @@ public class StartTests
     [Fact]
     public void Start_ReadsSettings_OpensLog_RunsEngine()
     {
-        srHMPartner p = TestProgram.Start("melrefen", 7, 2);
+        srHMPartner p = TestProgram.Start("melrefen", "SleepInt", 7, "LoggLevel", 2);
         try
         {
             Assert.Equal("melrefen", srHMPartner.KonfigData.MelrefenPath);

@@ -10,13 +10,16 @@ using Xunit;
 // Starts HandymanPartner as Main does, without the message loop, on settings and a folder of the test's own.
 static class TestProgram
 {
-    public static srHMPartner Start(string MelrefenPath = "", int SleepInt = 60, int LoggLevel = 4)
+    // Settings: name and value pairs over the defaults below
+    public static srHMPartner Start(string MelrefenPath = "", params object[] Settings)
     {
         Registry.CurrentUser.DeleteSubKeyTree("Software\\HandymanPartner", false);
         RegistryKey Key = Registry.CurrentUser.CreateSubKey("Software\\HandymanPartner");
         Key.SetValue("MelrefenPath", MelrefenPath);
-        Key.SetValue("SleepInt", SleepInt);
-        Key.SetValue("LoggLevel", LoggLevel);
+        Key.SetValue("SleepInt", 60);
+        Key.SetValue("LoggLevel", 4);
+        for (int i = 0; i < Settings.Length; i += 2)
+            Key.SetValue((string)Settings[i], Settings[i + 1]);
         Key.Close();
 
         srHMPartner p = new srHMPartner();
@@ -33,6 +36,27 @@ static class TestProgram
         for (int i = 0; i < 100 && !File.Exists(path); i++)
             System.Threading.Thread.Sleep(100);
         return File.ReadAllText(path);
+    }
+
+    // A Melrefen folder whose database holds these records: "type|dba|field=value|..."
+    public static string Melrefen(params string[] Records)
+    {
+        string dir = NewDir();
+        File.WriteAllText(Path.Combine(dir, "melrefen.rdm"), string.Join("\n", Records).Replace("|", "\t"));
+        return dir;
+    }
+
+    // Waits for a message in the status window's list
+    public static bool Message(string text)
+    {
+        for (int i = 0; i < 100; i++)
+        {
+            foreach (string m in srHMPartner.SystemStatus.GetLogMessages())
+                if (m.Contains(text))
+                    return true;
+            System.Threading.Thread.Sleep(100);
+        }
+        return false;
     }
 
     public static string NewDir()
