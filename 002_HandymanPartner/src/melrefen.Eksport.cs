@@ -156,34 +156,43 @@ internal abstract partial class srMelrefen
     //
     public void LesLagerFiler()
     {
-        XmlDocument Doc;
         srLagerListe Lagere;
-        string Fil;
+        XmlElement Liste;
 
-        Fil = System.IO.Path.Combine(this.Path, "StoreList.xml");
-        if (File.Exists(Fil))
+        Liste = LesXmlFil(XmlDataType.StoreList);
+        if (Liste != null)
         {
-            Doc = new XmlDocument();
-            Doc.Load(Fil);
-            srHMPartner.Logg.LagreXmlData(false, srHMPartner.Handyman.GetXmlTypeString(XmlDataType.StoreList), Doc.OuterXml, false);
             Lagere = new srLagerListe();
-            Lagere.LesFraXml(Doc.DocumentElement);
+            Lagere.LesFraXml(Liste);
             AddToExportQueue(Lagere);
-            File.Delete(Fil);
         }
 
-        Fil = System.IO.Path.Combine(this.Path, "StoreMovementList.xml");
-        if (File.Exists(Fil))
+        Liste = LesXmlFil(XmlDataType.StoreMovementList);
+        if (Liste != null)
         {
-            Doc = new XmlDocument();
-            Doc.Load(Fil);
-            srHMPartner.Logg.LagreXmlData(false, srHMPartner.Handyman.GetXmlTypeString(XmlDataType.StoreMovementList), Doc.OuterXml, false);
             OppsamledeLagerBevegelser = new srLagerBevegelseListe();
-            OppsamledeLagerBevegelser.LesFraXml(Doc.DocumentElement);
+            OppsamledeLagerBevegelser.LesFraXml(Liste);
             AddToExportQueue(OppsamledeLagerBevegelser);
             OppsamledeLagerBevegelser = null;
-            File.Delete(Fil);
         }
+    }
+
+    //
+    // Les listen fra sin fil i Melrefens katalog, ta vare på den og fjern fila; null når den ikke er der
+    //
+    XmlElement LesXmlFil(XmlDataType Type)
+    {
+        XmlDocument Doc;
+        string Navn = srHMPartner.Handyman.GetXmlTypeString(Type);
+        string Fil = System.IO.Path.Combine(this.Path, Navn + ".xml");
+
+        if (!File.Exists(Fil))
+            return null;
+        Doc = new XmlDocument();
+        Doc.Load(Fil);
+        srHMPartner.Logg.LagreXmlData(false, Navn, Doc.OuterXml, false);
+        File.Delete(Fil);
+        return Doc.DocumentElement;
     }
 }
 

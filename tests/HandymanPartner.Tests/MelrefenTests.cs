@@ -2,26 +2,14 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using Xunit;
+using static TestProgram;
 
 // Jobs 6 to 10: each through the engine's first pass on a database or file that the test makes
 public class MelrefenTests
 {
-    const string Versjon = "10000|1|Versjon=11";
     const string HtermParam = "10010|2|SisteExpId=7";
     const string Kunde = "10200|10|KundeNr=2001|Navn=Fjordvik|Tlf1=555";
     const string Kontakt = "10210|11|KundeDba=10|Kode=1|Navn=Kari|DirTlf=111";
-
-    static XmlDocument Xml(string xml)
-    {
-        XmlDocument doc = new XmlDocument();
-        doc.LoadXml(xml);
-        return doc;
-    }
-
-    static string Text(XmlDocument doc, string xpath)
-    {
-        return doc.SelectSingleNode(xpath).InnerText;
-    }
 
     [Fact]
     public void ExtractOrder_SendsJobOrdersThenOrder_WritesExportIdsBack_EmptiesQueue()
@@ -39,20 +27,20 @@ public class MelrefenTests
             XmlDocument jobbOrdre = Xml(TestProgram.Outbox(p, "OrderList.xml"));
             XmlDocument ordre = Xml(TestProgram.Outbox(p, "OrderList_1.xml"));
 
-            Assert.Equal("5-J1", Text(jobbOrdre, "/OrderList/Order/OrderNo"));
-            Assert.Equal("Trapp", Text(jobbOrdre, "//OrderHead/Message"));
-            Assert.Equal("V1", Text(jobbOrdre, "//MaterialList/Material/ItemNo"));
-            Assert.Equal("8", Text(jobbOrdre, "//MaterialList/Material/MaterialID"));
+            Assert.Equal("5-J1", Values(jobbOrdre, "/OrderList/Order/OrderNo"));
+            Assert.Equal("Trapp", Values(jobbOrdre, "//OrderHead/Message"));
+            Assert.Equal("V1", Values(jobbOrdre, "//MaterialList/Material/ItemNo"));
+            Assert.Equal("8", Values(jobbOrdre, "//MaterialList/Material/MaterialID"));
 
-            Assert.Equal("5", Text(ordre, "/OrderList/Order/OrderNo"));
-            Assert.Equal("Kari", Text(ordre, "//OrderHead/ContactName"));
-            Assert.Equal("Strandveien 12", Text(ordre, "//OrderHead/Location/Address1"));
-            Assert.Equal("J1", Text(ordre, "//KB_ValueList/KB_Value/Value"));
-            Assert.Equal("Fjordvik", Text(ordre, "/OrderList/Order/Customer/CustomerName"));
-            Assert.Equal("Trapp og kjeller", Text(ordre, "//OrderDescriptionList/OrderDescription/Text"));
+            Assert.Equal("5", Values(ordre, "/OrderList/Order/OrderNo"));
+            Assert.Equal("Kari", Values(ordre, "//OrderHead/ContactName"));
+            Assert.Equal("Strandveien 12", Values(ordre, "//OrderHead/Location/Address1"));
+            Assert.Equal("J1", Values(ordre, "//KB_ValueList/KB_Value/Value"));
+            Assert.Equal("Fjordvik", Values(ordre, "/OrderList/Order/Customer/CustomerName"));
+            Assert.Equal("Trapp og kjeller", Values(ordre, "//OrderDescriptionList/OrderDescription/Text"));
             Assert.Equal(1, ordre.SelectNodes("//MaterialList/Material").Count);
-            Assert.Equal("9", Text(ordre, "//MaterialList/Material/MaterialID"));
-            Assert.Equal("10", Text(ordre, "//SalaryCodeRegistration/SalaryCodeID"));
+            Assert.Equal("9", Values(ordre, "//MaterialList/Material/MaterialID"));
+            Assert.Equal("10", Values(ordre, "//SalaryCodeRegistration/SalaryCodeID"));
 
             Assert.True(TestProgram.Message("ExtractOrder for 100 behandlet"));
             string db = File.ReadAllText(Path.Combine(melrefen, "melrefen.rdm"));
@@ -80,9 +68,9 @@ public class MelrefenTests
         {
             XmlDocument liste = Xml(TestProgram.Outbox(p, "WholesalerList.xml"));
             Assert.Equal(1, liste.SelectNodes("//Wholesaler").Count);
-            Assert.Equal("501", Text(liste, "//Wholesaler/WholesalerNo"));
+            Assert.Equal("501", Values(liste, "//Wholesaler/WholesalerNo"));
             Assert.Equal(2, liste.SelectNodes("//Wholesaler/ItemList/Item").Count);
-            Assert.Equal("Stikk kontakt", Text(liste, "//Item/Description"));
+            Assert.Equal("Stikk kontakt,Bryter", Values(liste, "//Item/Description"));
         }
         finally
         {
@@ -99,8 +87,8 @@ public class MelrefenTests
         {
             TestProgram.Outbox(p, "CustomerList.xml");   // the base data's
             XmlDocument liste = Xml(TestProgram.Outbox(p, "CustomerList_1.xml"));
-            Assert.Equal("2001", Text(liste, "/CustomerList/Customer/CustomerNo"));
-            Assert.Equal("Kari", Text(liste, "//Contact/ContactName"));
+            Assert.Equal("2001", Values(liste, "/CustomerList/Customer/CustomerNo"));
+            Assert.Equal("Kari", Values(liste, "//Contact/ContactName"));
             Assert.Null(liste.SelectSingleNode("//SendToAll"));
         }
         finally
@@ -120,10 +108,10 @@ public class MelrefenTests
         srHMPartner p = TestProgram.Start(melrefen);
         try
         {
-            Assert.Equal("2", Text(Xml(TestProgram.Outbox(p, "CustomerList.xml")), "//Customer/SendToAll"));
-            Assert.Equal("Anne", Text(Xml(TestProgram.Outbox(p, "EmployeeList.xml")), "//Employee/EmployeeName"));
-            Assert.Equal("0", Text(Xml(TestProgram.Outbox(p, "SalaryCodeList.xml")), "//SalaryCodeItem/SumOnTimesheet"));
-            Assert.Equal("V1", Text(Xml(TestProgram.Outbox(p, "PackageList.xml")), "//Package/ItemList/Item/ItemNo"));
+            Assert.Equal("2", Values(Xml(TestProgram.Outbox(p, "CustomerList.xml")), "//Customer/SendToAll"));
+            Assert.Equal("Anne", Values(Xml(TestProgram.Outbox(p, "EmployeeList.xml")), "//Employee/EmployeeName"));
+            Assert.Equal("0", Values(Xml(TestProgram.Outbox(p, "SalaryCodeList.xml")), "//SalaryCodeItem/SumOnTimesheet"));
+            Assert.Equal("V1", Values(Xml(TestProgram.Outbox(p, "PackageList.xml")), "//Package/ItemList/Item/ItemNo"));
         }
         finally
         {
@@ -143,9 +131,9 @@ public class MelrefenTests
         try
         {
             XmlDocument lager = Xml(TestProgram.Outbox(p, "StoreList.xml"));
-            Assert.Equal("24", Text(lager, "//Store/StoreItemList/StoreItem/Quantity"));
+            Assert.Equal("24", Values(lager, "//Store/StoreItemList/StoreItem/Quantity"));
             XmlDocument bevegelser = Xml(TestProgram.Outbox(p, "StoreMovementList.xml"));
-            Assert.Equal("132", string.Concat(bevegelser.SelectNodes("//ItemNo").Cast<XmlNode>().Select(n => n.InnerText)));
+            Assert.Equal("1,3,2", Values(bevegelser, "//ItemNo"));
 
             Assert.False(File.Exists(Path.Combine(melrefen, "StoreList.xml")));
             Assert.False(File.Exists(Path.Combine(melrefen, "StoreMovementList.xml")));

@@ -5,23 +5,11 @@ using System.Reflection;
 using System.Xml;
 using HandymanPartner;
 using Xunit;
+using static TestProgram;
 
 // The rules, branches and error paths that the jobs rest on
 public class RuleTests
 {
-    const string Versjon = "10000|1|Versjon=11";
-
-    static XmlDocument Xml(string xml)
-    {
-        XmlDocument doc = new XmlDocument();
-        doc.LoadXml(xml);
-        return doc;
-    }
-
-    static string Values(XmlDocument doc, string xpath)
-    {
-        return string.Join(",", doc.SelectNodes(xpath).Cast<XmlNode>().Select(n => n.InnerText));
-    }
 
     // A log in a folder of its own, as the program sets it up
     static srLogg NewLog(int Level, int HMXmlData, int CXmlData)

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Xml;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -10,6 +12,21 @@ using Xunit;
 // Starts HandymanPartner as Main does, without the message loop, on settings and a folder of the test's own.
 static class TestProgram
 {
+    public const string Versjon = "10000|1|Versjon=11";
+
+    public static XmlDocument Xml(string xml)
+    {
+        XmlDocument doc = new XmlDocument();
+        doc.LoadXml(xml);
+        return doc;
+    }
+
+    // The texts of the nodes, comma separated
+    public static string Values(XmlDocument doc, string xpath)
+    {
+        return string.Join(",", doc.SelectNodes(xpath).Cast<XmlNode>().Select(n => n.InnerText));
+    }
+
     // Settings: name and value pairs over the defaults below
     public static srHMPartner Start(string MelrefenPath = "", params object[] Settings)
     {
