@@ -56,6 +56,7 @@ internal class srHMPartner {
     Melrefen = new srMelrefenRdm11();
     Melrefen.Path = KonfigData.MelrefenPath;
     Melrefen.SettJobbOrdreStart(KonfigData.JobbOrdreStart);
+    Melrefen.Init();
     FoerstePass = true;
     TrayMenuSetup();
 
