@@ -63,14 +63,19 @@ internal abstract partial class srMelrefen
     protected void SettExportIds()
     {
         srOrdre Ordre;
+        bool HarOrdrer = false;
 
         foreach (object Obj in this.ExportQueue)
         {
             Ordre = Obj as srOrdre;
-            if (Ordre != null && Ordre.SettMelrefenExpId() != 0)
-                srHMPartner.Logg.Log(LogEntryType.Error, "Kunne ikke sette eksport-id for ordre " + Ordre.GetOrdreNrForHandyman());
+            if (Ordre != null)
+            {
+                HarOrdrer = true;
+                if (Ordre.SettMelrefenExpId() != 0)
+                    srHMPartner.Logg.Log(LogEntryType.Error, "Kunne ikke sette eksport-id for ordre " + Ordre.GetOrdreNrForHandyman());
+            }
         }
-        if (this.HHExpIdReady)
+        if (HarOrdrer && this.HHExpIdReady)
             LesHtermParam(false, true);
     }
 
