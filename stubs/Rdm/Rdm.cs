@@ -5,7 +5,9 @@
 //     <record type> TAB <dba> TAB <field>=<value> TAB <field>=<value> ...
 // (blank lines and lines starting with # are skipped; \t, \n and \\ escape a tab, a newline and a
 // backslash in a value). It knows nothing of Melrefen's records: d_recread and d_recwrite match the
-// public fields of the caller's struct by name. Locks are kept per task.
+// public fields of the caller's struct by name; a text field that a line does not hold reads as "".
+// The file is read again when it has changed since it was last read or written here, so that the
+// tasks see what Melrefen writes meanwhile. Locks are kept per task.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -85,7 +87,7 @@ internal static partial class GlobalFunctions
         foreach (FieldInfo f in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
         {
             if (!cur.Fields.TryGetValue(f.Name, out value))
-                f.SetValue(boxed, f.FieldType == typeof(string) ? null : Activator.CreateInstance(f.FieldType));
+                f.SetValue(boxed, f.FieldType == typeof(string) ? "" : Activator.CreateInstance(f.FieldType));
             else if (f.FieldType == typeof(bool))
                 f.SetValue(boxed, value == "1");
             else
@@ -182,13 +184,35 @@ internal class RdmDatabase
     static readonly Dictionary<string, RdmDatabase> Shared = new Dictionary<string, RdmDatabase>();
 
     public readonly string FileName;
-    public readonly SortedDictionary<uint, RdmRecord> Records = new SortedDictionary<uint, RdmRecord>();
     public readonly List<RdmTask> Tasks = new List<RdmTask>();
+
+    SortedDictionary<uint, RdmRecord> records = new SortedDictionary<uint, RdmRecord>();
+    DateTime readTime;
+    long readLength = -1;
 
     RdmDatabase(string fileName)
     {
         FileName = fileName;
-        foreach (string line in File.ReadAllLines(fileName))
+    }
+
+    // The records as the file holds them now
+    public SortedDictionary<uint, RdmRecord> Records
+    {
+        get
+        {
+            FileInfo file = new FileInfo(FileName);
+            if (file.LastWriteTimeUtc != readTime || file.Length != readLength)
+                Read(file);
+            return records;
+        }
+    }
+
+    void Read(FileInfo file)
+    {
+        records.Clear();
+        readTime = file.LastWriteTimeUtc;
+        readLength = file.Length;
+        foreach (string line in File.ReadAllLines(FileName))
         {
             if (line.Trim().Length == 0 || line.StartsWith("#"))
                 continue;
@@ -200,7 +224,7 @@ internal class RdmDatabase
                 int eq = parts[i].IndexOf('=');
                 rec.Fields[parts[i].Substring(0, eq)] = Unescape(parts[i].Substring(eq + 1));
             }
-            Records.Add(uint.Parse(parts[1], CultureInfo.InvariantCulture), rec);
+            records.Add(uint.Parse(parts[1], CultureInfo.InvariantCulture), rec);
         }
     }
 
@@ -247,7 +271,7 @@ internal class RdmDatabase
     public void Save()
     {
         StringBuilder sb = new StringBuilder();
-        foreach (KeyValuePair<uint, RdmRecord> r in Records)
+        foreach (KeyValuePair<uint, RdmRecord> r in records)
         {
             sb.Append(r.Value.Type.ToString(CultureInfo.InvariantCulture)).Append('\t').Append(r.Key.ToString(CultureInfo.InvariantCulture));
             foreach (KeyValuePair<string, string> f in r.Value.Fields)
@@ -255,6 +279,9 @@ internal class RdmDatabase
             sb.Append('\n');
         }
         File.WriteAllText(FileName, sb.ToString());
+        FileInfo file = new FileInfo(FileName);
+        readTime = file.LastWriteTimeUtc;
+        readLength = file.Length;
     }
 
     static string Escape(string s)

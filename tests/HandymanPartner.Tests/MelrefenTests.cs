@@ -79,6 +79,29 @@ public class MelrefenTests
     }
 
     [Fact]
+    public void LaterPass_HandlesQueueRecordAddedToTheDatabase()
+    {
+        string melrefen = TestProgram.Melrefen(Versjon,
+            "10500|50|LeverNr=501|Navn=Elgrossisten",
+            "10510|60|MelrefenLeverDba=50|VareNr=A");   // no description
+        srHMPartner p = TestProgram.Start(melrefen, "SleepInt", 1);
+        try
+        {
+            Assert.True(TestProgram.Message("åpnet"));
+            File.AppendAllText(Path.Combine(melrefen, "melrefen.rdm"), "\n10100\t200\tKommando=3\tDba=60");
+
+            XmlDocument liste = Xml(TestProgram.Outbox(p, "WholesalerList.xml"));
+            Assert.Equal("A", Values(liste, "//Item/ItemNo"));
+            Assert.True(TestProgram.Message("ExtractItem for 60 behandlet"));
+            Assert.DoesNotContain("10100\t200", File.ReadAllText(Path.Combine(melrefen, "melrefen.rdm")));
+        }
+        finally
+        {
+            TestProgram.Avslutt(p);
+        }
+    }
+
+    [Fact]
     public void ExtractCustomer_SendsTheCustomerWithContacts()
     {
         string melrefen = TestProgram.Melrefen(Versjon, Kunde, Kontakt, "10100|200|Kommando=5|Dba=10");

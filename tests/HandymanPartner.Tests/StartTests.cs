@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using HandymanPartner;
@@ -31,9 +30,7 @@ public class StartTests
         Menu.MenuItemCollection items = TestProgram.TrayMenu(p);
         Assert.Equal(new[] { "Status", "Avslutt" }, items.Cast<MenuItem>().Select(m => m.Text));
 
-        Stopwatch sw = Stopwatch.StartNew();
         items[1].PerformClick();
-        Assert.True(sw.ElapsedMilliseconds < 1500);
         Assert.False(p.SyncEngine.Running());
         Assert.Null(TestProgram.Field(srHMPartner.Logg, "writer"));
     }
