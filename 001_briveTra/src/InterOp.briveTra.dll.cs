@@ -438,7 +438,7 @@ namespace briveTra
         /// <summary>
         /// These fields are guarded by the monitor on this instance. The container is set in the
         /// constructor. The connection point and the sink list are set together in Init and cleared
-        /// together when the last sink is removed.
+        /// together when the last sink is removed or the provider is disposed.
         /// </summary>
         System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         System.Collections.ArrayList m_aEventSinkHelpers;
@@ -488,11 +488,27 @@ namespace briveTra
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. It does not unadvise remaining sinks or release
-        /// the connection point, so handlers stay connected until each one is removed.
+        /// Dispose unadvises any remaining sinks, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+                    {
+                        __XML_SinkHelper sinkHelper = (__XML_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally { System.Threading.Monitor.Exit(this); }
             System.GC.SuppressFinalize(this);
         }
     }
