@@ -230,12 +230,12 @@ namespace briveTra
         [DispId(0x68030091), MethodImpl(MethodImplOptions.InternalCall)]
         void set_XMLStoreList_Append([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         /// <summary>
-        /// IndexerName keeps the metadata name XMLStoreList_SubString, which the other lists expose
-        /// as get_..._SubString methods. aFrom and aLength are passed by reference and may come
-        /// back changed.
+        /// Declared as a get_..._SubString method, as the other lists expose it. aFrom and aLength
+        /// are passed by reference and may come back changed.
         /// </summary>
-        [DispId(0x68030090), IndexerName("XMLStoreList_SubString")]
-        string this[[In, Out] ref int aFrom, [In, Out] ref int aLength] { [DispId(0x68030090), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030090), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_XMLStoreList_SubString([In, Out] ref int aFrom, [In, Out] ref int aLength);
         /// <summary>
         /// This is a read-only length, declared alongside the SubString accessor above. Nothing
         /// here says whether aFrom counts from 0 or 1, so check against the native side before
