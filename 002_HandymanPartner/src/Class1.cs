@@ -272,7 +272,7 @@ internal class srLagerListe: srSyncObject {
         Node = LBListElem.FirstChild;
         while (Node!=null)
         {
-          TNode = (XmlElement)Node;
+          TNode = Node as XmlElement;
           if (TNode!=null && TNode.Name=="StoreMovement") 
           {
             lb = new srLagerBevegelse();

@@ -149,7 +149,7 @@ public class MelrefenTests
         File.WriteAllText(Path.Combine(melrefen, "StoreList.xml"),
             "<StoreList><Store><StoreNo>BIL1</StoreNo><StoreName>Bil 1</StoreName><StoreItemList><StoreItem><ItemNo>V1</ItemNo><Quantity>24</Quantity></StoreItem></StoreItemList></Store></StoreList>");
         File.WriteAllText(Path.Combine(melrefen, "StoreMovementList.xml"),
-            "<StoreMovementList><StoreMovement><StoreNo>A</StoreNo><ItemNo>1</ItemNo></StoreMovement><StoreMovement><StoreNo>B</StoreNo><ItemNo>2</ItemNo></StoreMovement><StoreMovement><StoreNo>A</StoreNo><ItemNo>3</ItemNo></StoreMovement></StoreMovementList>");
+            "<StoreMovementList><StoreMovement><StoreNo>A</StoreNo><ItemNo>1</ItemNo></StoreMovement><!-- Bil 2 --><StoreMovement><StoreNo>B</StoreNo><ItemNo>2</ItemNo></StoreMovement><StoreMovement><StoreNo>A</StoreNo><ItemNo>3</ItemNo></StoreMovement></StoreMovementList>");
         srHMPartner p = TestProgram.Start(melrefen, "CXmlData", 2);
         try
         {
