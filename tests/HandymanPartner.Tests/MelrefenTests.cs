@@ -4,7 +4,8 @@ using System.Xml;
 using Xunit;
 using static TestProgram;
 
-// Jobs 6 to 10: each through the engine's first pass on a database or file that the test makes
+// The exports of orders, items, customers, base data and stores: each through the engine's first pass
+// on a database or file that the test makes
 public class MelrefenTests
 {
     const string HtermParam = "10010|2|SisteExpId=7";
