@@ -61,14 +61,14 @@ class srVareListe : srSyncObject
 
 	private XmlElement SkrivTilXml(XmlDocument doc)
 	{
-		XmlElement grissistElem;
+		XmlElement grossistElem;
 		XmlElement parentNode = null;
 		srGrossist grossist;
 		IEnumerator myEnumerator = null;
 
 		myEnumerator = null;
 		grossist = null;
-		grissistElem = null;
+		grossistElem = null;
 
 		parentNode = doc.CreateElement("WholesalerList");
 
@@ -80,9 +80,9 @@ class srVareListe : srSyncObject
 				grossist = (srGrossist)myEnumerator.Current;
 				if (grossist != null)
 				{
-					grissistElem = grossist.SkrivTilXml(doc);
-					if (grissistElem != null)
-						parentNode.AppendChild(grissistElem);
+					grossistElem = grossist.SkrivTilXml(doc);
+					if (grossistElem != null)
+						parentNode.AppendChild(grossistElem);
 				}
 			}
 		}
