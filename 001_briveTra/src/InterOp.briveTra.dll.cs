@@ -474,7 +474,7 @@ namespace briveTra
             // FindConnectionPoint reports failure as a COM exception. In that case the fields keep
             // their earlier values and the caller's add fails.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

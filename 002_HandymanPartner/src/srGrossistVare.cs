@@ -44,9 +44,9 @@ class srGrossistVare
 	public string StringSanitize(string strToSanitize)
 	{
 		// Fjerner kontrolltegn 28-30 fra verdien
-		strToSanitize = StringRemoveChar(strToSanitize, (sbyte)28);
-		strToSanitize = StringRemoveChar(strToSanitize, (sbyte)29);
-		strToSanitize = StringRemoveChar(strToSanitize, (sbyte)30);
+		strToSanitize = StringRemoveChar(strToSanitize, 28);
+		strToSanitize = StringRemoveChar(strToSanitize, 29);
+		strToSanitize = StringRemoveChar(strToSanitize, 30);
 		return strToSanitize;
 	}
 

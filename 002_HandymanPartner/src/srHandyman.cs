@@ -98,7 +98,7 @@ internal class srHandyman {
   //
   public void AddToExportQueue(srSyncObject obj) 
   {
-    ExportQueue.Enqueue( (object) obj );
+    ExportQueue.Enqueue(obj);
   }
 
   //

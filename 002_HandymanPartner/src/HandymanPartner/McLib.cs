@@ -35,10 +35,9 @@ internal class srSystemStatus
         this.MaxLogMessages = 20;
         this.LogMsgCnt = 0;
 
-        ArrayList tLogMessages = new ArrayList();
         // The synchronized wrapper locks each single list call, because messages can be added from
         // another thread while the list is read.
-        this.LogMessages = (ArrayList)ArrayList.Synchronized(tLogMessages);
+        this.LogMessages = ArrayList.Synchronized(new ArrayList());
     }
 
     //
