@@ -49,9 +49,9 @@ partial class srMaterialRegistrering
 
 
 		if(GlobalFunctions.r_locklist(114,
-			10251,
-			10425,
-			10429,
+			MATRREG.RecType,
+			ORDRE.RecType,
+			ORDPUNKT.RecType,
 			0) == 0)
 			{
 			returverdi = _MelrefenExpOK(MRegDba, ordre);
