@@ -39,10 +39,12 @@ class srGrossistVare
 	}
 
 	/// <summary>
-	/// Replaces characters 28, 29 and 30 with spaces; length is kept. A null string throws.
+	/// Replaces characters 28, 29 and 30 with spaces; length is kept. A null string stays null.
 	/// </summary>
 	public string StringSanitize(string strToSanitize)
 	{
+		if (strToSanitize == null)
+			return null;
 		// Fjerner kontrolltegn 28-30 fra verdien
 		strToSanitize = StringRemoveChar(strToSanitize, 28);
 		strToSanitize = StringRemoveChar(strToSanitize, 29);

@@ -25,6 +25,8 @@ class srOrdreDeltaker
 		GlobalFunctions.Xml_AddString(doc, p, "MainParticipant", hovedStr);
 		ferdigStr = Ferdig ? "1" : "0";
 		GlobalFunctions.Xml_AddString(doc, p, "Finished", ferdigStr);
+		if(Slettet)
+			GlobalFunctions.Xml_AddString(doc, p, "Deleted", "1");
 
 		return p;
 		}
